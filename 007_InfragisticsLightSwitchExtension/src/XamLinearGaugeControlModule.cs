@@ -1,0 +1,36 @@
+namespace Infragistics.LightSwitch.Extensions.Common
+{
+    /// <summary>
+    /// This is a public, non-static class, unlike most of the modules, so its constants are
+    /// reachable from other assemblies. The identifier joins the module name and the control name.
+    /// </summary>
+    public class XamLinearGaugeControlModule
+    {
+        /// <summary>
+        /// The control assembly name
+        /// </summary>
+        public const string Name = "Infragistics.LightSwitch.Extensions";
+
+        /// <summary>
+        /// The global module resource prefix
+        /// </summary>
+        private const string ModulePrefix = Name + ":";
+
+        /// <summary>
+        /// GlobalName resolves to "Infragistics.LightSwitch.Extensions:XamLinearGaugeControl".
+        /// Renaming Name changes the identifier for every caller.
+        /// </summary>
+        public static class XamLinearGaugeControl
+        {
+            /// <summary>
+            /// The control name
+            /// </summary>
+            private const string Name = "XamLinearGaugeControl";
+
+            /// <summary>
+            /// The global name of the resource
+            /// </summary>
+            public const string GlobalName = ModulePrefix + Name;
+        }
+    }
+}
