@@ -425,10 +425,11 @@ namespace C1.Silverlight.FlexGrid
 					if (xr.Name == "ColumnFilter")
 					{
 						var colName = xr.GetAttribute("ColumnName");
+						col = null;
 						if (!string.IsNullOrEmpty(colName) && cols.Contains(colName))
 						{
-							// If neither attribute matches, col keeps the previous column or stays
-							// null, and the later elements are applied to that.
+							// If neither attribute matches, col stays null and the filters of this
+							// element are skipped.
 							col = cols[colName];
 						}
 						else
@@ -440,14 +441,14 @@ namespace C1.Silverlight.FlexGrid
 							}
 						}
 					}
-					if (xr.Name == "ValueFilter")
+					if (xr.Name == "ValueFilter" && col != null)
 					{
 						var cf = this.GetColumnFilter(col);
 						// ReadSubtree limits the reading to this element, so the outer loop
 						// continues after it.
 						this.LoadValueFilter(xr.ReadSubtree(), cf);
 					}
-					if (xr.Name == "ConditionFilter")
+					if (xr.Name == "ConditionFilter" && col != null)
 					{
 						var cf = this.GetColumnFilter(col);
 						this.LoadConditionFilter(xr.ReadSubtree(), cf);
@@ -519,7 +520,7 @@ namespace C1.Silverlight.FlexGrid
 			}
 			if (xr.MoveToAttribute("val"))
 			{
-				cond.Parameter = Convert.ChangeType(xr.Value, cf.DataType, CultureInfo.InvariantCulture);
+				cond.Parameter = Convert.ChangeType(xr.Value, Nullable.GetUnderlyingType(cf.DataType) ?? cf.DataType, CultureInfo.InvariantCulture);
 			}
 		}
 		#endregion

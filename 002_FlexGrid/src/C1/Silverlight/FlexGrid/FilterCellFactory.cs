@@ -83,7 +83,7 @@ namespace C1.Silverlight.FlexGrid
 
 			if (_popup == null)
 			{
-				_popup = new Popup();
+				_popup = new Popup() { Placement = PlacementMode.Relative };
 				_popup.Child = _editor;
 				// This handler is added only once, together with the popup.
 				_flex.SizeChanged += (s, ep) => { ClosePopup(); };
@@ -358,7 +358,7 @@ namespace C1.Silverlight.FlexGrid
 		//---------------
 		static bool ContainsFocus(FrameworkElement e)
 		{
-			for (var fe = FocusManager.GetFocusedElement() as FrameworkElement;
+			for (var fe = Keyboard.FocusedElement as FrameworkElement;
 				fe != null; fe = VisualTreeHelper.GetParent(fe) as FrameworkElement)
 			{
 				// ComboBox drop-down items are hosted in their own popup outside the editor's
@@ -395,7 +395,8 @@ namespace C1.Silverlight.FlexGrid
 			_editor.UpdateLayout();
 
 			// anchor popup to cell at top/left corners
-			var root = Application.Current.RootVisual;
+			var root = Window.GetWindow(anchor);
+			_popup.PlacementTarget = root;
 			var gt = anchor.TransformToVisual(root);
 			var phys = gt.Transform(new Point(0, 0));
 			var pt = phys;
@@ -451,7 +452,10 @@ namespace C1.Silverlight.FlexGrid
 				// nothing matches, an empty bitmap is returned.
 				if (name.EndsWith(imageName, StringComparison.OrdinalIgnoreCase))
 				{
-					image.SetSource(asm.GetManifestResourceStream(name));
+					image.BeginInit();
+					image.CacheOption = BitmapCacheOption.OnLoad;
+					image.StreamSource = asm.GetManifestResourceStream(name);
+					image.EndInit();
 					break;
 				}
 			}
