@@ -8,6 +8,7 @@ namespace Infragistics.LightSwitch.Extensions.Design.Editors
         public DataMappingSelector()
         {
             InitializeComponent();
+            ((DataMappingModel)Resources["DataMappingModel"]).PropertyChanged += DataMappingModel_PropertyChanged;
         }
 
         void DataMappingModel_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
