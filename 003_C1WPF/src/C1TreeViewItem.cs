@@ -667,7 +667,7 @@ namespace C1.WPF
             }
 
             if (TreeView.AutoScrollMode == AutoScrollMode.Both ||
-                TreeView.AutoScrollMode == AutoScrollMode.VerticalOnly)
+                TreeView.AutoScrollMode == AutoScrollMode.Vertical)
             {
                 if (sv.VerticalOffset > r.Top)
                 {
