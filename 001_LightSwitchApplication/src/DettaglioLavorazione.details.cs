@@ -200,7 +200,6 @@ namespace LightSwitchApplication
             /// <summary>
             /// Stub for the Created method.
             /// </summary>
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             private static void __DettaglioLavorazione_Created(LightSwitchApplication.DettaglioLavorazione e)
             {
@@ -209,7 +208,6 @@ namespace LightSwitchApplication
             /// <summary>
             /// Stub for the AllowSaveWithErrors method.
             /// </summary>
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             private static bool __DettaglioLavorazione_AllowSaveWithErrors(LightSwitchApplication.DettaglioLavorazione e)
             {
@@ -218,7 +216,6 @@ namespace LightSwitchApplication
                 return false;
             }
 
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             public DetailsClass() { }
 

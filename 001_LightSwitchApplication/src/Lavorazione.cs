@@ -50,7 +50,7 @@ namespace LightSwitchApplication {
                 // This follows a chain from the entity's details to its entity set, then to the
                 // set's data service and its workspace. It therefore depends on the entity
                 // belonging to a set, and the parameterless constructor passes a null set.
-                return ((DataWorkspace)(((global::Microsoft.LightSwitch.Details.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<Lavorazione>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Lavorazione>>)(((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Lavorazione, Lavorazione.DetailsClass>)(this.Details)).EntitySet)).Details.DataService.Details.DataWorkspace));
+                return ((DataWorkspace)(((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<Lavorazione>, global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Lavorazione>>)(((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Lavorazione, Lavorazione.DetailsClass>)(this.Details)).EntitySet)).Details.DataService.Details.DataWorkspace));
             }
         }
         
