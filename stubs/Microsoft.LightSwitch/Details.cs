@@ -96,6 +96,11 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public object GetItem(DetailsEntry entry)
         {
+            IDetailsItems items = Owner as IDetailsItems;
+            if (items != null)
+            {
+                return items.Item(entry);
+            }
             object item;
             if (!_items.TryGetValue(entry, out item))
             {
@@ -108,6 +113,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         {
             return new TSet { Owner = owner };
         }
+    }
+
+    /// <summary>A details object that keeps the items of its entries itself.</summary>
+    public interface IDetailsItems
+    {
+        object Item(DetailsEntry entry);
     }
 
     internal interface IEntityPropertyEntry

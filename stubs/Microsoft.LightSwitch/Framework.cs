@@ -163,6 +163,8 @@ namespace Microsoft.LightSwitch.Framework.Base
     {
         private readonly Dictionary<Type, IDataService> _services = new Dictionary<Type, IDataService>();
 
+        internal IEnumerable<IDataService> Services { get { return _services.Values.ToList(); } }
+
         protected TDataService GetDataService<TDataService>() where TDataService : class, IDataService
         {
             IDataService service;

@@ -47,11 +47,3 @@ namespace Microsoft.LightSwitch.Presentation.Implementation
     {
     }
 }
-
-namespace Microsoft.LightSwitch.Framework.Client
-{
-    /// <summary>Keeps the namespace while the client types are elsewhere in this file set.</summary>
-    internal static class NamespaceMarker
-    {
-    }
-}

@@ -160,9 +160,9 @@ namespace LightSwitchApplication.Implementation
         {
             // Only ApplicationData is built here. Any other requested type goes to the base
             // factory.
-            if (typeof(global::LightSwitchApplication.Implementation.ApplicationData) == dataServiceType)
+            if (typeof(global::LightSwitchApplication.ApplicationData) == dataServiceType)
             {
-                return new global::LightSwitchApplication.Implementation.ApplicationData();
+                return new global::LightSwitchApplication.ApplicationData();
             }
             return base.CreateDataService(dataServiceType);
         }
@@ -172,7 +172,7 @@ namespace LightSwitchApplication.Implementation
         /// </summary>
         protected override Microsoft.LightSwitch.Internal.IDataServiceImplementation CreateDataServiceImplementation<TDataService>(TDataService dataService)
         {
-            if (typeof(TDataService) == typeof(global::LightSwitchApplication.Implementation.ApplicationData))
+            if (typeof(TDataService) == typeof(global::LightSwitchApplication.ApplicationData))
             {
                 // The service address is relative, one level up from the client location, so it
                 // depends on where the client is hosted.
