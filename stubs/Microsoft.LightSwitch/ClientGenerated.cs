@@ -72,7 +72,7 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
             _loaded = true;
             if (_getter() == null)
             {
-                T found = _owner.___Context.Records(typeof(T), true).Cast<T>().FirstOrDefault(_matcher);
+                T found = _owner.___Context.Records(typeof(T)).Cast<T>().FirstOrDefault(_matcher);
                 if (found != null)
                 {
                     _setter(found);
@@ -138,7 +138,7 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
                 return;
             }
             _loaded = true;
-            foreach (T record in _owner.___Context.Records(typeof(T), false).Cast<T>().Where(_matcher))
+            foreach (T record in _owner.___Context.Records(typeof(T)).Cast<T>().Where(_matcher))
             {
                 Add(record);
             }
@@ -213,7 +213,7 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
 
         protected IEnumerable<T> CreateQuery<T>(string entitySetName) where T : EntityBase
         {
-            return Records(typeof(T), false).Cast<T>();
+            return Records(typeof(T)).Cast<T>();
         }
 
         internal void AddObject(EntityBase record)
@@ -222,8 +222,8 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
             _added.Add(record);
         }
 
-        /// <summary>The saved records of a record type's set, read into this context; added ones too if asked.</summary>
-        internal IEnumerable<EntityBase> Records(Type recordType, bool includeAdded)
+        /// <summary>The saved records of a record type's set, read into this context.</summary>
+        internal IEnumerable<EntityBase> Records(Type recordType)
         {
             string set = SetName(recordType);
             Dictionary<int, EntityBase> loaded;
@@ -246,10 +246,6 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
                     loaded[row.Key] = record;
                 }
                 result.Add(record);
-            }
-            if (includeAdded)
-            {
-                result.AddRange(_added.Where(r => SetName(r.GetType()) == set));
             }
             return result;
         }

@@ -71,7 +71,7 @@ namespace Microsoft.LightSwitch.Framework
         public IEnumerator<T> GetEnumerator()
         {
             Type recordType = LightSwitchHost.GetImplementationType(typeof(T));
-            return Details.Service.Context.Records(recordType, false).Select(r => Materialize(r)).ToList().GetEnumerator();
+            return Details.Service.Context.Records(recordType).Select(r => Materialize(r)).ToList().GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
