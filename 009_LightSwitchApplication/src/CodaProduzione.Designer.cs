@@ -410,7 +410,8 @@ namespace LightSwitchApplication
                 }
                 private static global::Microsoft.LightSwitch.IDataServiceQueryable _Articolo_CreateQuery(CodaProduzione.DetailsClass d, object[] args) 
                 {
-                    return null;
+                    Articolo articolo = d.Screen.DettagliDocumento.SelectedItem == null ? null : d.Screen.DettagliDocumento.SelectedItem.Articolo;
+                    return articolo == null ? null : Microsoft.LightSwitch.DataServiceQueryable.Where<Articolo>(d.Screen.DataWorkspace.ApplicationData.Articoli, (a) => a.Id == articolo.Id);
                 }
                 private static void _Articolo_OnValueChanged(CodaProduzione s)
                 {

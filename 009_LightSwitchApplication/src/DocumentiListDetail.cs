@@ -578,6 +578,7 @@ namespace LightSwitchApplication
 
                 private static void _Add_InvokeMethod(DetailsClass d, ReadOnlyCollection<object> args)
                 {
+                    d.Screen.Documenti.SelectedItem = d.Screen.Documenti.AddNew();
                 }
 
                 public MethodSetProperties()
