@@ -1,6 +1,6 @@
 // Stand-in for the Silverlight DataGrid (System.Windows.Controls.Data) and the System.Windows pieces
 // 009's DocumentiListDetail receives with it: the grid's columns, named elements and edit events,
-// and an element's LostFocus. No UI is built here; events fire only when the grid is told to.
+// and an element's LostFocus. No UI is built here, so nothing focuses or edits a cell by itself.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -17,8 +17,6 @@ namespace System.Windows
     {
         private readonly Dictionary<string, object> _names = new Dictionary<string, object>();
 
-        public string Name { get; set; }
-
         public event RoutedEventHandler LostFocus;
 
         public object FindName(string name)
@@ -31,14 +29,6 @@ namespace System.Windows
         {
             _names[name] = element;
         }
-
-        public void OnLostFocus()
-        {
-            if (LostFocus != null)
-            {
-                LostFocus(this, new RoutedEventArgs());
-            }
-        }
     }
 }
 
@@ -46,7 +36,6 @@ namespace System.Windows.Controls
 {
     public class DataGridColumn
     {
-        public object Header { get; set; }
     }
 
     public class DataGridRow : FrameworkElement
@@ -55,33 +44,25 @@ namespace System.Windows.Controls
 
     public class DataGridCellEditEndedEventArgs : EventArgs
     {
-        public DataGridCellEditEndedEventArgs(DataGridColumn column, DataGridRow row)
+        public DataGridCellEditEndedEventArgs(DataGridRow row)
         {
-            Column = column;
             Row = row;
         }
-
-        public DataGridColumn Column { get; private set; }
 
         public DataGridRow Row { get; private set; }
     }
 
     public class DataGridCellEditEndingEventArgs : EventArgs
     {
-        public DataGridCellEditEndingEventArgs(DataGridColumn column, DataGridRow row, FrameworkElement editingElement)
+        public DataGridCellEditEndingEventArgs(DataGridRow row, FrameworkElement editingElement)
         {
-            Column = column;
             Row = row;
             EditingElement = editingElement;
         }
 
-        public DataGridColumn Column { get; private set; }
-
         public DataGridRow Row { get; private set; }
 
         public FrameworkElement EditingElement { get; private set; }
-
-        public bool Cancel { get; set; }
     }
 
     public class DataGrid : FrameworkElement
@@ -96,25 +77,16 @@ namespace System.Windows.Controls
 
         public event EventHandler<EventArgs> CurrentCellChanged;
 
-        /// <summary>Ends an edit of a cell: CellEditEnding fires before the commit, CellEditEnded after.</summary>
-        public void EndEdit(DataGridColumn column, DataGridRow row, FrameworkElement editingElement)
+        /// <summary>Commits a cell edit: CellEditEnding fires before the commit, CellEditEnded after.</summary>
+        public void CommitEdit(DataGridRow row, FrameworkElement editingElement)
         {
-            DataGridCellEditEndingEventArgs ending = new DataGridCellEditEndingEventArgs(column, row, editingElement);
             if (CellEditEnding != null)
             {
-                CellEditEnding(this, ending);
+                CellEditEnding(this, new DataGridCellEditEndingEventArgs(row, editingElement));
             }
-            if (!ending.Cancel && CellEditEnded != null)
+            if (CellEditEnded != null)
             {
-                CellEditEnded(this, new DataGridCellEditEndedEventArgs(column, row));
-            }
-        }
-
-        public void OnCurrentCellChanged()
-        {
-            if (CurrentCellChanged != null)
-            {
-                CurrentCellChanged(this, EventArgs.Empty);
+                CellEditEnded(this, new DataGridCellEditEndedEventArgs(row));
             }
         }
     }
