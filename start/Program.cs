@@ -5,7 +5,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
@@ -16,20 +15,16 @@ namespace LightSwitchApplication.Start
 {
     internal static class Program
     {
-        private const string ExtensionAssembly = "Infragistics.LightSwitch.Extensions.Common.dll";
-
         private static void Main()
         {
-            List<Assembly> parts = new List<Assembly> { typeof(DataWorkspace).Assembly, typeof(Application).Assembly };
-            string extension = Path.Combine(AppContext.BaseDirectory, ExtensionAssembly);
-            if (File.Exists(extension))
-            {
-                parts.Add(Assembly.LoadFrom(extension));
-            }
-            LightSwitchHost host = new LightSwitchHost(parts.ToArray());
+            LightSwitchHost host = new LightSwitchHost(typeof(DataWorkspace).Assembly, typeof(Application).Assembly, typeof(Infragistics.LightSwitch.Extensions.Common.CommonControlsModule).Assembly);
             foreach (string module in host.ModuleLoaders.Keys)
             {
                 Console.WriteLine("Module " + module + ": " + host.ApplicationDefinition.Fragments.Count(f => (string)f.Attribute("Module") == module) + " model fragment(s)");
+                foreach (XElement item in host.ApplicationDefinition.Fragments.Elements("Module").Where(m => (string)m.Attribute("Name") == module).Elements())
+                {
+                    Console.WriteLine("  " + item.Name + " " + (string)item.Attribute("Name") + ": " + (string)item.Attribute("DisplayName"));
+                }
             }
 
             Application application = new Application(host.ApplicationDefinition);
