@@ -254,8 +254,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public string Name { get { return _entry.Name; } }
 
-        public IExecutable ExecutableObject { get { return _entry.CreateExecutableObject(_details); } }
-
         public struct Data
         {
         }
@@ -863,8 +861,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
         }
 
         public string Name { get { return _entry.Name; } }
-
-        public IExecutable ExecutableObject { get { return _entry.CreateExecutableObject(_details); } }
 
         public struct Data
         {

@@ -85,11 +85,6 @@ namespace Microsoft.LightSwitch
     {
         private readonly List<string> _errors = new List<string>();
 
-        public void AddPropertyError(string message)
-        {
-            _errors.Add(message);
-        }
-
         internal IList<string> Errors { get { return _errors; } }
     }
 }

@@ -2,7 +2,6 @@
 // 009's DocumentiListDetail receives with it: the grid's columns, named elements and edit events,
 // and an element's LostFocus. No UI is built here, so nothing focuses or edits a cell by itself.
 using System;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
 namespace System.Windows
@@ -15,19 +14,12 @@ namespace System.Windows
 
     public class FrameworkElement
     {
-        private readonly Dictionary<string, object> _names = new Dictionary<string, object>();
-
         public event RoutedEventHandler LostFocus;
 
+        /// <summary>No element is built here, so no name is found.</summary>
         public object FindName(string name)
         {
-            object element;
-            return _names.TryGetValue(name, out element) ? element : null;
-        }
-
-        public void RegisterName(string name, object element)
-        {
-            _names[name] = element;
+            return null;
         }
     }
 }
@@ -76,18 +68,5 @@ namespace System.Windows.Controls
         public event EventHandler<DataGridCellEditEndingEventArgs> CellEditEnding;
 
         public event EventHandler<EventArgs> CurrentCellChanged;
-
-        /// <summary>Commits a cell edit: CellEditEnding fires before the commit, CellEditEnded after.</summary>
-        public void CommitEdit(DataGridRow row, FrameworkElement editingElement)
-        {
-            if (CellEditEnding != null)
-            {
-                CellEditEnding(this, new DataGridCellEditEndingEventArgs(row, editingElement));
-            }
-            if (CellEditEnded != null)
-            {
-                CellEditEnded(this, new DataGridCellEditEndedEventArgs(row));
-            }
-        }
     }
 }
