@@ -241,19 +241,9 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         }
     }
 
+    /// <summary>A command: no UI runs it here, so it keeps nothing of its entry.</summary>
     public class ApplicationCommand<TApplication, TDetails>
     {
-        private readonly TDetails _details;
-        private readonly Entry _entry;
-
-        internal ApplicationCommand(TDetails details, Entry entry)
-        {
-            _details = details;
-            _entry = entry;
-        }
-
-        public string Name { get { return _entry.Name; } }
-
         public struct Data
         {
         }
@@ -263,12 +253,9 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, IExecutable> createExecutableObject)
                 : base(name, typeof(TDetails))
             {
-                CreateExecutableObject = createExecutableObject;
             }
 
-            internal Func<TDetails, IExecutable> CreateExecutableObject { get; private set; }
-
-            internal override object CreateItem(object details) { return new ApplicationCommand<TApplication, TDetails>((TDetails)details, this); }
+            internal override object CreateItem(object details) { return new ApplicationCommand<TApplication, TDetails>(); }
         }
     }
 
@@ -723,13 +710,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
 
         TItem IScreenProperty.CreateNew<TItem>()
         {
-            object workspace = Owner.DataWorkspace;
-            foreach (IDataService service in ((DataWorkspaceBase)workspace).Services)
+            foreach (IDataService service in ((DataWorkspaceBase)Owner.DataWorkspace).Services)
             {
-                object set = service.GetType().GetProperties().Select(p => p.GetValue(service)).OfType<Microsoft.LightSwitch.Framework.EntitySet<TItem>>().FirstOrDefault();
+                Microsoft.LightSwitch.Framework.EntitySet<TItem> set = ((DataServiceDetailsBase)service.Details).FindSet<TItem>();
                 if (set != null)
                 {
-                    return ((Microsoft.LightSwitch.Framework.EntitySet<TItem>)set).AddNew();
+                    return set.AddNew();
                 }
             }
             throw new InvalidOperationException("No data service of the screen has a set of " + typeof(TItem).Name + ".");
@@ -849,19 +835,9 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
         }
     }
 
+    /// <summary>A command: no UI runs it here, so it keeps nothing of its entry.</summary>
     public class ScreenCommand<TScreen, TDetails>
     {
-        private readonly TDetails _details;
-        private readonly Entry _entry;
-
-        internal ScreenCommand(TDetails details, Entry entry)
-        {
-            _details = details;
-            _entry = entry;
-        }
-
-        public string Name { get { return _entry.Name; } }
-
         public struct Data
         {
         }
@@ -871,12 +847,9 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TDetails, IExecutable> createExecutableObject)
                 : base(name, typeof(TDetails))
             {
-                CreateExecutableObject = createExecutableObject;
             }
 
-            internal Func<TDetails, IExecutable> CreateExecutableObject { get; private set; }
-
-            internal override object CreateItem(object details) { return new ScreenCommand<TScreen, TDetails>((TDetails)details, this); }
+            internal override object CreateItem(object details) { return new ScreenCommand<TScreen, TDetails>(); }
         }
     }
 

@@ -226,11 +226,7 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
         internal IEnumerable<EntityBase> Records(Type recordType)
         {
             string set = SetName(recordType);
-            Dictionary<int, EntityBase> loaded;
-            if (!_loaded.TryGetValue(set, out loaded))
-            {
-                _loaded[set] = loaded = new Dictionary<int, EntityBase>();
-            }
+            Dictionary<int, EntityBase> loaded = Loaded(set);
             List<EntityBase> result = new List<EntityBase>();
             foreach (KeyValuePair<int, Dictionary<string, object>> row in Server.Rows(set))
             {
@@ -270,14 +266,20 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
                 string set = SetName(record.GetType());
                 int id = (int)record.GetType().GetProperty("Id").GetValue(record);
                 Server.Store(set, id, ScalarValues(record));
-                Dictionary<int, EntityBase> loaded;
-                if (!_loaded.TryGetValue(set, out loaded))
-                {
-                    _loaded[set] = loaded = new Dictionary<int, EntityBase>();
-                }
-                loaded[id] = record;
+                Loaded(set)[id] = record;
             }
             _added.Clear();
+        }
+
+        /// <summary>The records of a set this context has read or saved, by Id.</summary>
+        private Dictionary<int, EntityBase> Loaded(string set)
+        {
+            Dictionary<int, EntityBase> loaded;
+            if (!_loaded.TryGetValue(set, out loaded))
+            {
+                _loaded[set] = loaded = new Dictionary<int, EntityBase>();
+            }
+            return loaded;
         }
 
         private static Dictionary<string, object> ScalarValues(EntityBase record)

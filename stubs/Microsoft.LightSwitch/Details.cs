@@ -411,15 +411,22 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         internal EntitySet<T> SetFor<T>()
         {
+            EntitySet<T> set = FindSet<T>();
+            if (set == null)
+            {
+                throw new InvalidOperationException(Service.GetType().Name + " has no entity set of " + typeof(T).Name + ".");
+            }
+            return set;
+        }
+
+        /// <summary>This data service's set of T, or null when it has none.</summary>
+        internal EntitySet<T> FindSet<T>()
+        {
             object set;
             if (!_sets.TryGetValue(typeof(T), out set))
             {
                 IEntitySetEntry entry = EntryRegistry.Of<IEntitySetEntry>(GetType()).FirstOrDefault(e => e.EntityType == typeof(T));
-                if (entry == null)
-                {
-                    throw new InvalidOperationException(Service.GetType().Name + " has no entity set of " + typeof(T).Name + ".");
-                }
-                set = entry.GetSet(this);
+                set = entry == null ? null : entry.GetSet(this);
             }
             return (EntitySet<T>)set;
         }
