@@ -7,6 +7,7 @@ using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using Infragistics.LightSwitch.Extensions.Common;
 using Infragistics.LightSwitch.Extensions.Resources;
+using Microsoft.LightSwitch.Designers.PropertyPages.UI;
 using Microsoft.LightSwitch.Model;
 using Xunit;
 
@@ -29,6 +30,24 @@ public class ExtensionModuleTests
         Assert.Equal("XamGrid DisplayName", loader.GetModelResourceManager().GetString("XamGrid_DisplayName"));
         foreach (XAttribute displayName in module.Elements().Attributes("DisplayName"))
             Assert.NotNull(loader.GetModelResourceManager().GetString(Regex.Match(displayName.Value, @"^\$\((\w+)\)$").Groups[1].Value));
+    }
+
+    [Fact]
+    public void MapControlsDataMappingPropertiesNameTheEditorThatTheDesignAssemblyExports()
+    {
+        var container = new CompositionContainer(new AggregateCatalog(new AssemblyCatalog(typeof(CommonControlsModule).Assembly),
+            new TypeCatalog(Assembly.Load("Infragistics.LightSwitch.Extensions.Design").GetType("Infragistics.LightSwitch.Extensions.Design.Editors.DataMappingSelectorEditorProvider", true))));
+        string editor = (string)Assert.Single(container.GetExports<IPropertyValueEditorProvider, IDictionary<string, object>>()).Metadata["PropertyValueEditorName"];
+        IModuleDefinitionLoader loader = container.GetExportedValue<IModuleDefinitionLoader>();
+
+        XElement map;
+        using (Stream stream = Assert.Single(loader.LoadModelFragments()))
+            map = XDocument.Load(stream).Descendants("Control").Single(c => (string)c.Attribute("Name") == "XamMapControl");
+        XElement[] properties = map.Elements("ControlProperty").Where(p => (string)p.Attribute("Editor") == editor).ToArray();
+        Assert.Equal(new[] { "DataMappingString", "SqlDataMappingString" }, properties.Select(p => (string)p.Attribute("Name")));
+        foreach (XAttribute text in properties.Attributes().Where(a => a.Name == "DisplayName" || a.Name == "Description"))
+            Assert.Equal("$(XamMapControl_" + (string)text.Parent.Attribute("Name") + "_" + text.Name + ")", text.Value);
+        Assert.Equal("XamMapControl SqlDataMappingString Description", loader.GetModelResourceManager().GetString("XamMapControl_SqlDataMappingString_Description"));
     }
 
     [Fact]

@@ -1,4 +1,6 @@
 using System;
+using System.Buffers.Binary;
+using System.IO;
 using C1.Silverlight.FlexGrid;
 using Xunit;
 
@@ -14,6 +16,18 @@ namespace LightSwitchApplication.Tests
             f.Condition2.Operator = op2;
             f.Condition2.Parameter = p2;
             return f;
+        }
+
+        [Fact]
+        public void FilterGlyphsAreAsLargeAsAHeaderGlyph()
+        {
+            foreach (string name in new[] { "ActiveFilter", "InactiveFilter" })
+                using (Stream png = typeof(ValueFilter).Assembly.GetManifestResourceStream("C1.Silverlight.FlexGrid.Resources." + name + ".png"))
+                {
+                    var header = new byte[24];
+                    png.ReadExactly(header);
+                    Assert.Equal((16, 16), (BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(16)), BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(20))));
+                }
         }
 
         [Fact]

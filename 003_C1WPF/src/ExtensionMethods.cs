@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Documents;
+using System.Windows.Input;
 using System.Windows.Media;
 
 namespace C1.WPF
@@ -49,9 +50,10 @@ namespace C1.WPF
             return visible ? Visibility.Visible : Visibility.Collapsed;
         }
 
+        // As in Silverlight, capture held by another element (a pressed button or text box) is not taken.
         public static bool TryCaptureMouse(this UIElement element)
         {
-            return element.CaptureMouse();
+            return (Mouse.Captured == null || Mouse.Captured == element) && element.CaptureMouse();
         }
 
         /// <summary>

@@ -1,15 +1,20 @@
 // The designer's part for the designer-hosted extensions (004, 005, 006, 008): compose their MEF
-// exports, pick the report-preview screen template by its [Template] id, run it through the designer
-// stand-in's host for the screen name and language given, and print the screen it made.
+// exports, read 007's model fragment through its loader and print each control property that names an
+// editor, with whether an editor of that name is exported, then pick the report-preview screen template
+// by its [Template] id, run it through the designer stand-in's host for the screen name and language
+// given, and print the screen it made.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Hosting;
 using System.ComponentModel.Composition.Primitives;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Xml.Linq;
 using Microsoft.LightSwitch.BaseServices.ResourceService;
 using Microsoft.LightSwitch.Designers.PropertyPages.UI;
 using Microsoft.LightSwitch.Designers.ScreenTemplates.Model;
+using Microsoft.LightSwitch.Model;
 using Microsoft.LightSwitch.Model.Storage;
 
 static class Program
@@ -19,7 +24,7 @@ static class Program
     static readonly string[] DesignAssemblies =
     {
         "DevExpress.Xpf.v11.1.LightSwitch.Design", "DevExpress.XtraReports.v11.1.LightSwitch.Design",
-        "CancExt1.Design", "Infragistics.LightSwitch.Extensions.Design"
+        "CancExt1.Design", "Infragistics.LightSwitch.Extensions.Design", "Infragistics.LightSwitch.Extensions.Common"
     };
 
     static int Main(string[] args)
@@ -34,6 +39,13 @@ static class Program
         Console.WriteLine("resource providers: " + Names<IResourceProvider>(container, "ResourceProviderName"));
         Console.WriteLine("property value editors: " + Names<IPropertyValueEditorProvider>(container, "PropertyValueEditorName"));
         Console.WriteLine("screen templates: " + Names<IScreenTemplateFactory>(container, "TemplateId"));
+        var editors = container.GetExports<IPropertyValueEditorProvider, IDictionary<string, object>>().Select(e => (string)e.Metadata["PropertyValueEditorName"]).ToList();
+        foreach (IModuleDefinitionLoader loader in container.GetExportedValues<IModuleDefinitionLoader>())
+            foreach (Stream stream in loader.LoadModelFragments())
+                using (stream)
+                    foreach (XElement property in XElement.Load(stream).Descendants("ControlProperty").Where(p => p.Attribute("Editor") != null))
+                        Console.WriteLine("control property {0}.{1} ({2}): editor {3} {4}", property.Parent.Attribute("Name").Value, property.Attribute("Name").Value,
+                            property.Attribute("Type").Value, property.Attribute("Editor").Value, editors.Contains(property.Attribute("Editor").Value) ? "found" : "not found");
 
         IScreenTemplate template = container.GetExports<IScreenTemplateFactory, IDictionary<string, object>>()
             .Single(e => (string)e.Metadata["TemplateId"] == TemplateId).Value.CreateScreenTemplate();
