@@ -37,15 +37,18 @@ static class Program
         }
         var container = new CompositionContainer(new AggregateCatalog(DesignAssemblies.Select(name => Catalogue(Assembly.Load(name)))));
         Console.WriteLine("resource providers: " + Names<IResourceProvider>(container, "ResourceProviderName"));
-        Console.WriteLine("property value editors: " + Names<IPropertyValueEditorProvider>(container, "PropertyValueEditorName"));
-        Console.WriteLine("screen templates: " + Names<IScreenTemplateFactory>(container, "TemplateId"));
         var editors = container.GetExports<IPropertyValueEditorProvider, IDictionary<string, object>>().Select(e => (string)e.Metadata["PropertyValueEditorName"]).ToList();
+        Console.WriteLine("property value editors: " + string.Join(", ", editors));
+        Console.WriteLine("screen templates: " + Names<IScreenTemplateFactory>(container, "TemplateId"));
         foreach (IModuleDefinitionLoader loader in container.GetExportedValues<IModuleDefinitionLoader>())
             foreach (Stream stream in loader.LoadModelFragments())
                 using (stream)
                     foreach (XElement property in XElement.Load(stream).Descendants("ControlProperty").Where(p => p.Attribute("Editor") != null))
+                    {
+                        string editor = property.Attribute("Editor").Value;
                         Console.WriteLine("control property {0}.{1} ({2}): editor {3} {4}", property.Parent.Attribute("Name").Value, property.Attribute("Name").Value,
-                            property.Attribute("Type").Value, property.Attribute("Editor").Value, editors.Contains(property.Attribute("Editor").Value) ? "found" : "not found");
+                            property.Attribute("Type").Value, editor, editors.Contains(editor) ? "found" : "not found");
+                    }
 
         IScreenTemplate template = container.GetExports<IScreenTemplateFactory, IDictionary<string, object>>()
             .Single(e => (string)e.Metadata["TemplateId"] == TemplateId).Value.CreateScreenTemplate();
