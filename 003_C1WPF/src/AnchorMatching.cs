@@ -24,8 +24,9 @@ namespace C1.WPF
         /// </summary>
         public override bool Equals(object obj)
         {
-            // Precondition: obj must be a boxed AnchorMatching. Any other object, including null,
-            // throws instead of returning false.
+            // Any other object, including null, is not equal.
+            if (!(obj is AnchorMatching))
+                return false;
             var other = (AnchorMatching)obj;
             return other.FixedElementAnchor == this.FixedElementAnchor && other.MoveableElementAnchor == this.MoveableElementAnchor;
         }

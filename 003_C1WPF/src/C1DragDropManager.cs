@@ -217,7 +217,7 @@ namespace C1.WPF
                 UpdateSourceMarkerPosition();
                 // The grab offset is taken after DragStart because a handler may have replaced the
                 // source.
-                _ptOffset = e.GetPosition(source);
+                _ptOffset = e.GetPosition(_source);
                 UpdateDropMarkerPosition(e);
                 _sourceMarkerParent.Visibility = Visibility.Visible;
                 _targetMarkerParent.Visibility = Visibility.Visible;
@@ -251,8 +251,10 @@ namespace C1.WPF
             // the drag.
             _keyMonitor.Focus();
 
-            // call MouseMove event handler to initialize effect
-            _canvas_MouseMove(_canvas, e);
+            // call MouseMove event handler to initialize effect; without a mouse event the first
+            // move does that
+            if (e != null)
+                _canvas_MouseMove(_canvas, e);
         }
         #endregion
         #region ** auto-scrolling
@@ -650,7 +652,7 @@ namespace C1.WPF
                 {
                     // Every scrollable ScrollViewer under the mouse is tried until one of them
                     // actually scrolls.
-                    foreach (var hit in r.HitTestProjectionWorkaround(e.GetPosition(null)))
+                    foreach (var hit in r.HitTestProjectionWorkaround(e.GetPosition(r)))
                     {
                         var scroller = hit as ScrollViewer;
                         if (scroller != null && (scroller.ScrollableHeight > 0 || scroller.ScrollableWidth > 0))

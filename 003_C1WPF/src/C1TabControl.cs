@@ -306,7 +306,10 @@ namespace C1.WPF
 
             if (_elementTabPanel != null)
             {
-                _elementTabPanel.Children.Clear();
+                // A panel that still hosts the items is emptied by the items control itself once
+                // the new panel takes over; its children cannot be cleared from here.
+                if (!_elementTabPanel.IsItemsHost)
+                    _elementTabPanel.Children.Clear();
                 _elementTabPanel.VisibleItemsChanged -= UpdateTabPanelScrollButtons;
             }
 

@@ -403,7 +403,9 @@ namespace C1.WPF
             int index = TabControl.SelectedIndex;
             // When nothing is selected, the first child is treated as selected for layering.
             if (index == -1) index = 0;
-            int selectedIndexRank = TabControl.Ranking.RankFromIndex(index);
+            // A selected tab that is hidden has no rank; the layers then fall away from the first
+            // rank.
+            int selectedIndexRank = Math.Max(0, TabControl.Ranking.RankFromIndex(index));
             switch (OverlapDirection)
             {
                 // With Right, each tab sits above the ones ranked after it, so lower ranks are

@@ -897,7 +897,7 @@ namespace C1.WPF
 		#region helper methods
 		private string GetHeaderText(C1TreeViewItem item)
 		{
-			return ItemConverter.ConvertToString(item); ;
+			return ItemConverter == null ? item.Header.ToString() : ItemConverter.ConvertToString(item);
 		}
 		#endregion
 

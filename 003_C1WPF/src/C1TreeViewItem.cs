@@ -825,7 +825,7 @@ namespace C1.WPF
                 {
                     currentItems.EditItem(content);
                 }
-                else if (editableItem != null)
+                else if (currentItems == null && editableItem != null)
                 {
                     editableItem.BeginEdit();
                 }

@@ -203,9 +203,10 @@ namespace C1.Silverlight.FlexGrid
 		/// </summary>
 		public void Clear()
 		{
-			// Only the dictionary and the headers are reset; rows stay filtered until Apply runs.
+			// The filters are applied again, so the rows they hid are shown.
 			_filters.Clear();
 			_flex.ColumnHeaders.Invalidate();
+			Apply();
 		}
 
 		/// <summary>
@@ -412,7 +413,7 @@ namespace C1.Silverlight.FlexGrid
 		/// <param name="xr">The <see cref="XmlReader"/> used to load the filter definitions.</param>
 		public void LoadFilterDefinition(XmlReader xr)
 		{
-			// Loading replaces the filters rather than merging them, but Apply is not called here.
+			// Loading replaces the filters rather than merging them, and applies them once read.
 			Clear();
 			var cols = _flex.Columns;
 			Column col = null;
@@ -455,6 +456,7 @@ namespace C1.Silverlight.FlexGrid
 					}
 				}
 			}
+			Apply();
 		}
 
 		void SetFilterDefinition(string filterDef)

@@ -407,13 +407,13 @@ namespace C1.Silverlight.FlexGrid
                 {
                     AddValueCheckBox(cb.Key, cb.Value);
                 }
+                // scroll to top (after UI updates)
+                if (_lbValues.Items.Count > 0)
+                {
+                    _lbValues.UpdateLayout();
+                    _lbValues.ScrollIntoView(_lbValues.Items[0]);
+                }
             }));
-            // scroll to top (after UI updates)
-            if (_lbValues.Items.Count > 0)
-            {
-                _lbValues.UpdateLayout();
-                _lbValues.ScrollIntoView(_lbValues.Items[0]);
-            }
             // update check all state
             Dispatcher.BeginInvoke(new Action(() =>
             {

@@ -85,8 +85,9 @@ namespace C1.Silverlight.FlexGrid
 			{
 				_popup = new Popup() { Placement = PlacementMode.Relative };
 				_popup.Child = _editor;
-				// This handler is added only once, together with the popup.
+				// These handlers are added only once, together with the popup.
 				_flex.SizeChanged += (s, ep) => { ClosePopup(); };
+				_popup.Opened += (s, e) => { _editor.Focus(); };
 			}
 
 			// find column cell
@@ -97,9 +98,6 @@ namespace C1.Silverlight.FlexGrid
 			{
 				_editor.Filter = _gridFilter.GetColumnFilter(col);
 
-				// A new Opened handler is added on every call and none is removed, so handlers
-				// accumulate across repeated openings.
-				_popup.Opened += (s, e) => { _editor.Focus(); };
 				ShowPopup(cell);
 				UpdateHeaderGlyphs();
 			}
