@@ -150,6 +150,7 @@ namespace LightSwitchApplication
         /// </summary>
         private void myGrid_CellEditEnded(object sender, DataGridCellEditEndedEventArgs e) 
         {             
+            e.Row.LostFocus -= Row_LostFocus;
             e.Row.LostFocus += Row_LostFocus;
         }
 
@@ -162,7 +163,9 @@ namespace LightSwitchApplication
         /// </summary>
         private void myGrid_CellEditEnding(object sender, DataGridCellEditEndingEventArgs e)
         {
+            e.EditingElement.LostFocus -= EditingElement_LostFocus;
             e.EditingElement.LostFocus += EditingElement_LostFocus;
+            e.Row.LostFocus -= Row_LostFocus;
             e.Row.LostFocus += Row_LostFocus;
         }
         private void EditingElement_LostFocus(object sender, RoutedEventArgs e)

@@ -40,14 +40,14 @@ namespace Infragistics.LightSwitch.Extensions.Design.Editors
 
             foreach (string item in items)
             {
-              // An entry without '=' throws on pro[1] and is skipped. Text after a second '=' is
-              // dropped, so "A=b=c" gives Field A and Value b.
+              // An entry without '=' throws on pro[1] and is skipped. Only the first '=' splits,
+              // so "A=b=c" gives Field A and Value b=c.
               try
               {
                 // Trim removes the space after each ';' so the field names match the exact strings
                 // ConvertBack looks for.
                 string newStr = item.Trim();
-                string[] pro = newStr.Split(new[] {'='});
+                string[] pro = newStr.Split(new[] {'='}, 2);
                 result.Add(new ItemViewModel { Field = pro[0], Value = pro[1] });
               }
               catch
@@ -83,24 +83,23 @@ namespace Infragistics.LightSwitch.Extensions.Design.Editors
 
             if (value != null && collection != null)
             {
-                // The comparison is case-sensitive. First throws InvalidOperationException when no
-                // row matches, so Name, Value, Caption and ToolTip must all be present.
-                var item = collection.Where(x => x.Field.Equals("Name")).First();
+                // The comparison is case-sensitive. A field with no row is left out.
+                var item = collection.Where(x => x.Field.Equals("Name")).FirstOrDefault();
                 
                 if (item != null)
                     convertString += item.Field + "=" + item.Value;
                 
-                item = collection.Where(x => x.Field.Equals("Value")).First();
+                item = collection.Where(x => x.Field.Equals("Value")).FirstOrDefault();
                 
                 if (item != null)
                     convertString += "; " + item.Field + "=" + item.Value;
                 
-                item = collection.Where(x => x.Field.Equals("Caption")).First();
+                item = collection.Where(x => x.Field.Equals("Caption")).FirstOrDefault();
                 
                 if (item != null)
                     convertString += "; " + item.Field + "=" + item.Value;
                 
-                item = collection.Where(x => x.Field.Equals("ToolTip")).First();
+                item = collection.Where(x => x.Field.Equals("ToolTip")).FirstOrDefault();
                 
                 if (item != null)
                     convertString += "; " + item.Field + "=" + item.Value;
