@@ -19,8 +19,7 @@ namespace CancExt1.Resources
             // Both resourceId and cultureInfo are ignored, so every request gets the same image;
             // the pack URI points into the CancExt1.Design assembly, which must ship ComboBox.png
             // at that path.
-            BitmapImage image = new BitmapImage(new Uri("/CancExt1.Design;component/Resources/ControlImages/ComboBox.png", UriKind.Relative));
-            return image;
+            return new BitmapImage(new Uri("/CancExt1.Design;component/Resources/ControlImages/ComboBox.png", UriKind.Relative));
         }
     }
 }
