@@ -43,8 +43,8 @@ namespace DevExpress.XtraReports.LightSwitch.ScreenTemplates {
                                                                   "because it is used to access the ReportPreviewModel that is " +
                                                                   "associated with this Report Preview Screen.";
 
-        private const string CustomizeReportPreviewModelComment2 = "You can remove this method if you do not need to " +
-                                                                   "access the ReportPreviewModel.";
+        private const string CustomizeReportPreviewModelRemovalComment = "You can remove this method if you do not need to " +
+                                                                         "access the ReportPreviewModel.";
 
         /// <summary>
         /// Shown to the user when picking a template; it points at the Activated method that the
@@ -144,7 +144,7 @@ namespace DevExpress.XtraReports.LightSwitch.ScreenTemplates {
                 host.AddScreenCodeBehind(String.Format(codeText, Environment.NewLine, host.ScreenNamespace, host.ScreenName,
                                                        reportTypeName.Name, ReportTypeNameComment,
                                                        CustomizeReportPreviewModelComment,
-                                                       CustomizeReportPreviewModelComment2));
+                                                       CustomizeReportPreviewModelRemovalComment));
         }
 
         /// <summary>
