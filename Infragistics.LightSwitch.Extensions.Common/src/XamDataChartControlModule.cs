@@ -162,9 +162,7 @@ namespace Infragistics.LightSwitch.Extensions.Common
         }
 
         /// <summary>
-        /// This class exposes its identifier as Globalname, with a lowercase "n", unlike the other
-        /// classes in this file. Callers must use that spelling. The value is
-        /// "Infragistics.LightSwitch.Extensions:XamDataChart".
+        /// GlobalName resolves to "Infragistics.LightSwitch.Extensions:XamDataChart".
         /// </summary>
         static public class XamDataChart
         {
@@ -176,7 +174,7 @@ namespace Infragistics.LightSwitch.Extensions.Common
             /// <summary>
             /// The global name of the resource
             /// </summary>
-            public const string Globalname = ModulePrefix + Name;
+            public const string GlobalName = ModulePrefix + Name;
         }
     }
 }

@@ -49,9 +49,7 @@ namespace Infragistics.LightSwitch.Extensions.Common
         }
 
         /// <summary>
-        /// This class exposes its identifier as Globalname, with a lowercase "n", unlike its
-        /// siblings. Callers must use that spelling. The value is
-        /// "Infragistics.LightSwitch.Extensions:XamPieChart".
+        /// GlobalName resolves to "Infragistics.LightSwitch.Extensions:XamPieChart".
         /// </summary>
         static public class XamPieChart
         {
@@ -63,7 +61,7 @@ namespace Infragistics.LightSwitch.Extensions.Common
             /// <summary>
             /// The global name of the resource
             /// </summary>
-            public const string Globalname = ModulePrefix + Name;
+            public const string GlobalName = ModulePrefix + Name;
         }
     }
 }
