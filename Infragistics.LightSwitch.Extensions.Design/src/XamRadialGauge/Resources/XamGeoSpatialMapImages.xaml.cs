@@ -12,13 +12,13 @@ namespace XamRadialGauge.Resources
     /// </summary>
     [Export(typeof(IResourceProvider))]
     [ResourceProvider("XamGeoSpatialMapImages")]
-    internal class XamMGeoSpatialMapImageProvider : IResourceProvider
+    internal class XamGeoSpatialMapImageProvider : IResourceProvider
     {
         /// <summary>
         /// Runs once per AppDomain. Setting Source loads the pack URI, so a missing or renamed XAML
         /// file makes the type initializer throw.
         /// </summary>
-        static XamMGeoSpatialMapImageProvider()
+        static XamGeoSpatialMapImageProvider()
         {
             var resourceDictionaryUri = new Uri("pack://application:,,,/Infragistics.LightSwitch.Extensions.Design;component/Resources/XamGeoSpatialMapImages.xaml");
             Resources = new ResourceDictionary();
