@@ -30,10 +30,9 @@ namespace Infragistics.LightSwitch.Extensions.Design.Editors
             var result = new NotifiableCollection<ItemViewModel>();
             result.ItemChanged -= ResultItemChanged;
             result.ItemChanged += ResultItemChanged;
-            string convertString = value.ToString();
             // Example: "Name=City; Value=Pop" splits into "Name=City" and " Value=Pop". A trailing
             // ';' adds an empty entry.
-            string[] items = convertString.Split(new[] {';'});
+            string[] items = value.ToString().Split(new[] {';'});
 
             if (items == null || items.Length == 0)
                 return result;
@@ -46,8 +45,7 @@ namespace Infragistics.LightSwitch.Extensions.Design.Editors
               {
                 // Trim removes the space after each ';' so the field names match the exact strings
                 // ConvertBack looks for.
-                string newStr = item.Trim();
-                string[] pro = newStr.Split(new[] {'='}, 2);
+                string[] pro = item.Trim().Split(new[] {'='}, 2);
                 result.Add(new ItemViewModel { Field = pro[0], Value = pro[1] });
               }
               catch
