@@ -241,10 +241,10 @@ namespace LightSwitchApplication
             
             private static bool __Articolo_AllowSaveWithErrors(Articolo e)
             {
-                bool rv_396 = false;
+                bool result = false;
                 #region User Code
                 #endregion
-                return rv_396;
+                return result;
             }
 
             public DetailsClass()
@@ -393,10 +393,10 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.Articolo e)
                 {
-                    bool rv_276 = false;
+                    bool result = false;
                     #region User Code
                     #endregion
-                    return rv_276;
+                    return result;
                 }
                 
                 private static void _Id_Validate(LightSwitchApplication.Articolo e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -410,11 +410,11 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static int _Id_GetImplementationValue(LightSwitchApplication.Articolo.DetailsClass d)
                 {
-                    int rv_0 = default(int);
+                    int result = default(int);
                     #region User Code
-                    rv_0 = d.ImplementationEntity.Id;
+                    result = d.ImplementationEntity.Id;
                     #endregion
-                    return rv_0;
+                    return result;
                 }
                 
                 /// <summary>
@@ -461,10 +461,10 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _CodiceArticolo_ComputeIsReadOnly(LightSwitchApplication.Articolo e)
                 {
-                    bool rv_277 = false;
+                    bool result = false;
                     #region User Code
                     #endregion
-                    return rv_277;
+                    return result;
                 }
                 
                 private static void _CodiceArticolo_Validate(LightSwitchApplication.Articolo e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -478,11 +478,11 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static string _CodiceArticolo_GetImplementationValue(LightSwitchApplication.Articolo.DetailsClass d)
                 {
-                    string rv_1 = default(string);
+                    string result = default(string);
                     #region User Code
-                    rv_1 = d.ImplementationEntity.CodiceArticolo;
+                    result = d.ImplementationEntity.CodiceArticolo;
                     #endregion
-                    return rv_1;
+                    return result;
                 }
                 
                 /// <summary>
@@ -529,10 +529,10 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _Descrizione_ComputeIsReadOnly(LightSwitchApplication.Articolo e)
                 {
-                    bool rv_278 = false;
+                    bool result = false;
                     #region User Code
                     #endregion
-                    return rv_278;
+                    return result;
                 }
                 
                 private static void _Descrizione_Validate(LightSwitchApplication.Articolo e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -546,11 +546,11 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static string _Descrizione_GetImplementationValue(LightSwitchApplication.Articolo.DetailsClass d)
                 {
-                    string rv_2 = default(string);
+                    string result = default(string);
                     #region User Code
-                    rv_2 = d.ImplementationEntity.Descrizione;
+                    result = d.ImplementationEntity.Descrizione;
                     #endregion
-                    return rv_2;
+                    return result;
                 }
                 
                 /// <summary>
@@ -597,10 +597,10 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _ProgCentro_ComputeIsReadOnly(LightSwitchApplication.Articolo e)
                 {
-                    bool rv_279 = false;
+                    bool result = false;
                     #region User Code
                     #endregion
-                    return rv_279;
+                    return result;
                 }
                 
                 private static void _ProgCentro_Validate(LightSwitchApplication.Articolo e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -614,11 +614,11 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static string _ProgCentro_GetImplementationValue(LightSwitchApplication.Articolo.DetailsClass d)
                 {
-                    string rv_3 = default(string);
+                    string result = default(string);
                     #region User Code
-                    rv_3 = d.ImplementationEntity.ProgCentro;
+                    result = d.ImplementationEntity.ProgCentro;
                     #endregion
-                    return rv_3;
+                    return result;
                 }
                 
                 /// <summary>
@@ -665,10 +665,10 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _ProgTornio_ComputeIsReadOnly(LightSwitchApplication.Articolo e)
                 {
-                    bool rv_280 = false;
+                    bool result = false;
                     #region User Code
                     #endregion
-                    return rv_280;
+                    return result;
                 }
                 
                 private static void _ProgTornio_Validate(LightSwitchApplication.Articolo e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -682,11 +682,11 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static string _ProgTornio_GetImplementationValue(LightSwitchApplication.Articolo.DetailsClass d)
                 {
-                    string rv_4 = default(string);
+                    string result = default(string);
                     #region User Code
-                    rv_4 = d.ImplementationEntity.ProgTornio;
+                    result = d.ImplementationEntity.ProgTornio;
                     #endregion
-                    return rv_4;
+                    return result;
                 }
                 
                 /// <summary>
@@ -730,10 +730,10 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static System.Collections.Generic.IEnumerable<LightSwitchApplication.DettaglioDocumento> _DettagliDocumento_GetReferencedEntities(LightSwitchApplication.Articolo.DetailsClass d)
                 {
-                    System.Collections.Generic.IEnumerable<LightSwitchApplication.DettaglioDocumento> rv_281 = d.GetReferencedEntities<LightSwitchApplication.DettaglioDocumento, global::LightSwitchApplication.DettaglioDocumento.DetailsClass>(DettagliDocumento, ref d._DettagliDocumento);
+                    System.Collections.Generic.IEnumerable<LightSwitchApplication.DettaglioDocumento> result = d.GetReferencedEntities<LightSwitchApplication.DettaglioDocumento, global::LightSwitchApplication.DettaglioDocumento.DetailsClass>(DettagliDocumento, ref d._DettagliDocumento);
                     #region User Code
                     #endregion
-                    return rv_281;
+                    return result;
                 }
                 
                 /// <summary>
@@ -741,11 +741,11 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static System.Collections.IEnumerable _DettagliDocumento_GetEntityCollection(LightSwitchApplication.Articolo.DetailsClass d)
                 {
-                    System.Collections.IEnumerable rv_282 = default(System.Collections.IEnumerable);
+                    System.Collections.IEnumerable result = default(System.Collections.IEnumerable);
                     #region User Code
-                    rv_282 = d.ImplementationEntity.DettagliDocumento;
+                    result = d.ImplementationEntity.DettagliDocumento;
                     #endregion
-                    return rv_282;
+                    return result;
                 }
                 
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -770,10 +770,10 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static System.Collections.Generic.IEnumerable<LightSwitchApplication.DettaglioMaterialeArticolo> _DettaglioMaterialeArticolo_GetReferencedEntities(LightSwitchApplication.Articolo.DetailsClass d)
                 {
-                    System.Collections.Generic.IEnumerable<LightSwitchApplication.DettaglioMaterialeArticolo> rv_283 = d.GetReferencedEntities<LightSwitchApplication.DettaglioMaterialeArticolo, global::LightSwitchApplication.DettaglioMaterialeArticolo.DetailsClass>(DettaglioMaterialeArticolo, ref d._DettaglioMaterialeArticolo);
+                    System.Collections.Generic.IEnumerable<LightSwitchApplication.DettaglioMaterialeArticolo> result = d.GetReferencedEntities<LightSwitchApplication.DettaglioMaterialeArticolo, global::LightSwitchApplication.DettaglioMaterialeArticolo.DetailsClass>(DettaglioMaterialeArticolo, ref d._DettaglioMaterialeArticolo);
                     #region User Code
                     #endregion
-                    return rv_283;
+                    return result;
                 }
                 
                 /// <summary>
@@ -781,11 +781,11 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static System.Collections.IEnumerable _DettaglioMaterialeArticolo_GetEntityCollection(LightSwitchApplication.Articolo.DetailsClass d)
                 {
-                    System.Collections.IEnumerable rv_284 = default(System.Collections.IEnumerable);
+                    System.Collections.IEnumerable result = default(System.Collections.IEnumerable);
                     #region User Code
-                    rv_284 = d.ImplementationEntity.DettaglioMaterialeArticolo;
+                    result = d.ImplementationEntity.DettaglioMaterialeArticolo;
                     #endregion
-                    return rv_284;
+                    return result;
                 }
                 
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -810,10 +810,10 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static System.Collections.Generic.IEnumerable<LightSwitchApplication.DettaglioCostoGenerico> _DettagliCostiGenerici_GetReferencedEntities(LightSwitchApplication.Articolo.DetailsClass d)
                 {
-                    System.Collections.Generic.IEnumerable<LightSwitchApplication.DettaglioCostoGenerico> rv_285 = d.GetReferencedEntities<LightSwitchApplication.DettaglioCostoGenerico, global::LightSwitchApplication.DettaglioCostoGenerico.DetailsClass>(DettagliCostiGenerici, ref d._DettagliCostiGenerici);
+                    System.Collections.Generic.IEnumerable<LightSwitchApplication.DettaglioCostoGenerico> result = d.GetReferencedEntities<LightSwitchApplication.DettaglioCostoGenerico, global::LightSwitchApplication.DettaglioCostoGenerico.DetailsClass>(DettagliCostiGenerici, ref d._DettagliCostiGenerici);
                     #region User Code
                     #endregion
-                    return rv_285;
+                    return result;
                 }
                 
                 /// <summary>
@@ -821,11 +821,11 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static System.Collections.IEnumerable _DettagliCostiGenerici_GetEntityCollection(LightSwitchApplication.Articolo.DetailsClass d)
                 {
-                    System.Collections.IEnumerable rv_286 = default(System.Collections.IEnumerable);
+                    System.Collections.IEnumerable result = default(System.Collections.IEnumerable);
                     #region User Code
-                    rv_286 = d.ImplementationEntity.DettagliCostiGenerici;
+                    result = d.ImplementationEntity.DettagliCostiGenerici;
                     #endregion
-                    return rv_286;
+                    return result;
                 }
                 
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -855,10 +855,10 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _TrattamentoSuperficiale_ComputeIsReadOnly(LightSwitchApplication.Articolo e)
                 {
-                    bool rv_288 = false;
+                    bool result = false;
                     #region User Code
                     #endregion
-                    return rv_288;
+                    return result;
                 }
                 
                 private static void _TrattamentoSuperficiale_Validate(LightSwitchApplication.Articolo e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -872,11 +872,11 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static Microsoft.LightSwitch.Internal.IEntityImplementation _TrattamentoSuperficiale_GetCoreImplementationValue(LightSwitchApplication.Articolo.DetailsClass d)
                 {
-                    Microsoft.LightSwitch.Internal.IEntityImplementation rv_290 = default(Microsoft.LightSwitch.Internal.IEntityImplementation);
+                    Microsoft.LightSwitch.Internal.IEntityImplementation result = default(Microsoft.LightSwitch.Internal.IEntityImplementation);
                     #region User Code
-                    rv_290 = d.ImplementationEntity.TrattamentoSuperficiale;
+                    result = d.ImplementationEntity.TrattamentoSuperficiale;
                     #endregion
-                    return rv_290;
+                    return result;
                 }
                 
                 /// <summary>
@@ -884,11 +884,11 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static LightSwitchApplication.TrattamentoSuperficiale _TrattamentoSuperficiale_GetImplementationValue(LightSwitchApplication.Articolo.DetailsClass d)
                 {
-                    LightSwitchApplication.TrattamentoSuperficiale rv_289 = default(LightSwitchApplication.TrattamentoSuperficiale);
+                    LightSwitchApplication.TrattamentoSuperficiale result = default(LightSwitchApplication.TrattamentoSuperficiale);
                     #region User Code
-                    rv_289 = d.GetImplementationValue<LightSwitchApplication.TrattamentoSuperficiale, global::LightSwitchApplication.TrattamentoSuperficiale.DetailsClass>(TrattamentoSuperficiale, ref d._TrattamentoSuperficiale);
+                    result = d.GetImplementationValue<LightSwitchApplication.TrattamentoSuperficiale, global::LightSwitchApplication.TrattamentoSuperficiale.DetailsClass>(TrattamentoSuperficiale, ref d._TrattamentoSuperficiale);
                     #endregion
-                    return rv_289;
+                    return result;
                 }
                 
                 /// <summary>

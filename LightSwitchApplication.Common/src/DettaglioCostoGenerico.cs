@@ -136,7 +136,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __DettaglioCostoGenericoEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass>.Entry(__DettaglioCostoGenerico_CreateNew, __DettaglioCostoGenerico_Created, __DettaglioCostoGenerico_AllowSaveWithErrors);
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, int>.Entry id__ = LightSwitchApplication.DettaglioCostoGenerico.DetailsClass.PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, int>.Entry idEntry = LightSwitchApplication.DettaglioCostoGenerico.DetailsClass.PropertySetProperties.Id;
             }
 
             private static LightSwitchApplication.DettaglioCostoGenerico __DettaglioCostoGenerico_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.DettaglioCostoGenerico> es)

@@ -167,7 +167,7 @@ namespace LightSwitchApplication {
                 // set, what runs after creation, and whether a save may go ahead while validation
                 // errors remain.
                 __LavorazioneEntry = new global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Lavorazione, DetailsClass>.Entry(__Lavorazione_CreateNew, __Lavorazione_Created, __Lavorazione_AllowSaveWithErrors);
-                var _Id_p0 = Lavorazione.DetailsClass.PropertySetProperties.Id;
+                var idEntry = Lavorazione.DetailsClass.PropertySetProperties.Id;
             }
 
             private static Lavorazione __Lavorazione_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<Lavorazione> es) {
@@ -186,8 +186,8 @@ namespace LightSwitchApplication {
             private static bool __Lavorazione_AllowSaveWithErrors(Lavorazione e) {
                 // default(bool) is false, so this always forbids saving a Lavorazione that has
                 // validation errors.
-                var _LavorazioneAllowSaveWithErrors = default(bool);
-                return _LavorazioneAllowSaveWithErrors;
+                var result = default(bool);
+                return result;
             }
 
 			/// <summary>

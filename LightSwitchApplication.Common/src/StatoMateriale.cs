@@ -304,7 +304,7 @@ namespace LightSwitchApplication
                 // run, so the Id, Descrizione and MaterialiGrezzi entries exist before any
                 // DetailsClass instance is used. The local is never read; removing the read would
                 // defer that initialization until some other member touches PropertySetProperties.
-                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<StatoMateriale, DetailsClass, int>.Entry pf = StatoMateriale.DetailsClass.PropertySetProperties.Id;
+                global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<StatoMateriale, DetailsClass, int>.Entry idEntry = StatoMateriale.DetailsClass.PropertySetProperties.Id;
             }
             
             private static StatoMateriale __StatoMateriale_CreateNew(global::Microsoft.LightSwitch.Framework.EntitySet<StatoMateriale> es)
