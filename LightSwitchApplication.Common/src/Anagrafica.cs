@@ -243,9 +243,9 @@ namespace LightSwitchApplication
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "11.0.0.0")]
             internal class PropertySetProperties
             {
-                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Anagrafica.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::System.Int32>.Data> traditional, global::LightSwitchApplication.Anagrafica.DetailsClass @this, object stateful)
+                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Anagrafica.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::System.Int32>.Data> callback, global::LightSwitchApplication.Anagrafica.DetailsClass @this, object stateful)
                 {
-                    traditional(@this, ref @this._Id, stateful);
+                    callback(@this, ref @this._Id, stateful);
                 }
                 
                 private static bool _Id_ComputeIsReadOnly(global::LightSwitchApplication.Anagrafica e)
@@ -275,9 +275,9 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::System.Int32>.Entry Id = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::System.Int32>.Entry("Id", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<global::LightSwitchApplication.Anagrafica.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::System.Int32>.Data>(_Id_Stub), _Id_ComputeIsReadOnly, _Id_Validate, _Id_GetImplementationValue, _Id_SetImplementationValue, _Id_OnValueChanged);
                 
-                private static void _RagioneSociale_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Anagrafica.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::System.String>.Data> traditional, global::LightSwitchApplication.Anagrafica.DetailsClass @this, object stateful)
+                private static void _RagioneSociale_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Anagrafica.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::System.String>.Data> callback, global::LightSwitchApplication.Anagrafica.DetailsClass @this, object stateful)
                 {
-                    traditional(@this, ref @this._RagioneSociale, stateful);
+                    callback(@this, ref @this._RagioneSociale, stateful);
                 }
                 
                 private static bool _RagioneSociale_ComputeIsReadOnly(global::LightSwitchApplication.Anagrafica e)
@@ -307,9 +307,9 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::System.String>.Entry RagioneSociale = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::System.String>.Entry("RagioneSociale", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<global::LightSwitchApplication.Anagrafica.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::System.String>.Data>(_RagioneSociale_Stub), _RagioneSociale_ComputeIsReadOnly, _RagioneSociale_Validate, _RagioneSociale_GetImplementationValue, _RagioneSociale_SetImplementationValue, _RagioneSociale_OnValueChanged);
                 
-                private static void _Documenti_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Anagrafica.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::LightSwitchApplication.Documento>.Data> traditional, global::LightSwitchApplication.Anagrafica.DetailsClass @this, object stateful)
+                private static void _Documenti_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Anagrafica.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::LightSwitchApplication.Documento>.Data> callback, global::LightSwitchApplication.Anagrafica.DetailsClass @this, object stateful)
                 {
-                    traditional(@this, ref @this._Documenti, stateful);
+                    callback(@this, ref @this._Documenti, stateful);
                 }
                 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.Documento> _Documenti_GetReferencedEntities(global::LightSwitchApplication.Anagrafica.DetailsClass @this)
@@ -325,9 +325,9 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                 public static readonly Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::LightSwitchApplication.Documento>.Entry Documenti = new Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::LightSwitchApplication.Documento>.Entry("Documenti", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<global::LightSwitchApplication.Anagrafica.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::LightSwitchApplication.Documento>.Data>(_Documenti_Stub), _Documenti_GetReferencedEntities, _Documenti_GetEntityCollection);
                 
-                private static void _MaterialiGrezzi_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Anagrafica.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::LightSwitchApplication.MaterialeGrezzo>.Data> traditional, global::LightSwitchApplication.Anagrafica.DetailsClass @this, object stateful)
+                private static void _MaterialiGrezzi_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Anagrafica.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<global::LightSwitchApplication.Anagrafica, global::LightSwitchApplication.Anagrafica.DetailsClass, global::LightSwitchApplication.MaterialeGrezzo>.Data> callback, global::LightSwitchApplication.Anagrafica.DetailsClass @this, object stateful)
                 {
-                    traditional(@this, ref @this._MaterialiGrezzi, stateful);
+                    callback(@this, ref @this._MaterialiGrezzi, stateful);
                 }
                 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.MaterialeGrezzo> _MaterialiGrezzi_GetReferencedEntities(global::LightSwitchApplication.Anagrafica.DetailsClass @this)

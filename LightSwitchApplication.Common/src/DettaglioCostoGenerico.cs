@@ -247,9 +247,9 @@ namespace LightSwitchApplication
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, int>(_Id_SetImplementationValue), 
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico>(_Id_OnValueChanged));
                 
-                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, int>.Data> d, DettaglioCostoGenerico.DetailsClass details, object stubArg)
+                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, int>.Data> callback, DettaglioCostoGenerico.DetailsClass details, object stubArg)
                 {
-                    d(details, ref details._Id, stubArg);
+                    callback(details, ref details._Id, stubArg);
                 }
                 
                 private static bool _Id_ComputeIsReadOnly(DettaglioCostoGenerico e)
@@ -285,9 +285,9 @@ namespace LightSwitchApplication
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, decimal>(_Importo_SetImplementationValue), 
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico>(_Importo_OnValueChanged));
                 
-                private static void _Importo_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, decimal>.Data> d, DettaglioCostoGenerico.DetailsClass details, object stubArg)
+                private static void _Importo_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, decimal>.Data> callback, DettaglioCostoGenerico.DetailsClass details, object stubArg)
                 {
-                    d(details, ref details._Importo, stubArg);
+                    callback(details, ref details._Importo, stubArg);
                 }
                 
                 private static bool _Importo_ComputeIsReadOnly(DettaglioCostoGenerico e)
@@ -323,9 +323,9 @@ namespace LightSwitchApplication
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, short>(_Descrizione_SetImplementationValue), 
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico>(_Descrizione_OnValueChanged));
                 
-                private static void _Descrizione_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, short>.Data> d, DettaglioCostoGenerico.DetailsClass details, object stubArg)
+                private static void _Descrizione_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, short>.Data> callback, DettaglioCostoGenerico.DetailsClass details, object stubArg)
                 {
-                    d(details, ref details._Descrizione, stubArg);
+                    callback(details, ref details._Descrizione, stubArg);
                 }
                 
                 private static bool _Descrizione_ComputeIsReadOnly(DettaglioCostoGenerico e)
@@ -361,9 +361,9 @@ namespace LightSwitchApplication
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, short>(_TipologiaImporto_SetImplementationValue), 
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico>(_TipologiaImporto_OnValueChanged));
                 
-                private static void _TipologiaImporto_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, short>.Data> d, DettaglioCostoGenerico.DetailsClass details, object stubArg)
+                private static void _TipologiaImporto_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, short>.Data> callback, DettaglioCostoGenerico.DetailsClass details, object stubArg)
                 {
-                    d(details, ref details._TipologiaImporto, stubArg);
+                    callback(details, ref details._TipologiaImporto, stubArg);
                 }
                 
                 private static bool _TipologiaImporto_ComputeIsReadOnly(DettaglioCostoGenerico e)
@@ -401,9 +401,9 @@ namespace LightSwitchApplication
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico.DetailsClass>(_Articolo_Refresh), 
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico>(_Articolo_OnValueChanged));
                 
-                private static void _Articolo_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, LightSwitchApplication.Articolo>.Data> d, DettaglioCostoGenerico.DetailsClass details, object stubArg)
+                private static void _Articolo_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, LightSwitchApplication.Articolo>.Data> callback, DettaglioCostoGenerico.DetailsClass details, object stubArg)
                 {
-                    d(details, ref details._Articolo, stubArg);
+                    callback(details, ref details._Articolo, stubArg);
                 }
                 
                 private static bool _Articolo_ComputeIsReadOnly(DettaglioCostoGenerico e)

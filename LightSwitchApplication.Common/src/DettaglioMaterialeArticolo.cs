@@ -177,9 +177,9 @@ namespace LightSwitchApplication
                 public static readonly EntityStorageProperty<DettaglioMaterialeArticolo, DettaglioMaterialeArticolo.DetailsClass, int>.Entry Id =
                     new EntityStorageProperty<DettaglioMaterialeArticolo, DettaglioMaterialeArticolo.DetailsClass, int>.Entry("Id", _Id_Stub, _Id_ComputeIsReadOnly, _Id_Validate, _Id_GetImplementationValue, _Id_SetImplementationValue, _Id_OnValueChanged);
 
-                private static void _Id_Stub(DetailsCallback<DettaglioMaterialeArticolo.DetailsClass, EntityStorageProperty<DettaglioMaterialeArticolo, DettaglioMaterialeArticolo.DetailsClass, int>.Data> setNext, DettaglioMaterialeArticolo.DetailsClass d, object sf)
+                private static void _Id_Stub(DetailsCallback<DettaglioMaterialeArticolo.DetailsClass, EntityStorageProperty<DettaglioMaterialeArticolo, DettaglioMaterialeArticolo.DetailsClass, int>.Data> callback, DettaglioMaterialeArticolo.DetailsClass d, object sf)
                 {
-                    setNext(d, ref d._Id, sf);
+                    callback(d, ref d._Id, sf);
                 }
 
                 private static bool _Id_ComputeIsReadOnly(DettaglioMaterialeArticolo e)
@@ -215,9 +215,9 @@ namespace LightSwitchApplication
                 public static readonly EntityStorageProperty<DettaglioMaterialeArticolo, DettaglioMaterialeArticolo.DetailsClass, double>.Entry LunghezzaPezzo =
                     new EntityStorageProperty<DettaglioMaterialeArticolo, DettaglioMaterialeArticolo.DetailsClass, double>.Entry("LunghezzaPezzo", _LunghezzaPezzo_Stub, _LunghezzaPezzo_ComputeIsReadOnly, _LunghezzaPezzo_Validate, _LunghezzaPezzo_GetImplementationValue, _LunghezzaPezzo_SetImplementationValue, _LunghezzaPezzo_OnValueChanged);
 
-                private static void _LunghezzaPezzo_Stub(DetailsCallback<DettaglioMaterialeArticolo.DetailsClass, EntityStorageProperty<DettaglioMaterialeArticolo, DettaglioMaterialeArticolo.DetailsClass, double>.Data> setNext, DettaglioMaterialeArticolo.DetailsClass d, object sf)
+                private static void _LunghezzaPezzo_Stub(DetailsCallback<DettaglioMaterialeArticolo.DetailsClass, EntityStorageProperty<DettaglioMaterialeArticolo, DettaglioMaterialeArticolo.DetailsClass, double>.Data> callback, DettaglioMaterialeArticolo.DetailsClass d, object sf)
                 {
-                    setNext(d, ref d._LunghezzaPezzo, sf);
+                    callback(d, ref d._LunghezzaPezzo, sf);
                 }
 
                 private static bool _LunghezzaPezzo_ComputeIsReadOnly(DettaglioMaterialeArticolo e)
@@ -253,9 +253,9 @@ namespace LightSwitchApplication
                 public static readonly EntityReferenceProperty<DettaglioMaterialeArticolo, DettaglioMaterialeArticolo.DetailsClass, Articolo>.Entry Articolo =
                     new EntityReferenceProperty<DettaglioMaterialeArticolo, DettaglioMaterialeArticolo.DetailsClass, Articolo>.Entry("Articolo", _Articolo_Stub, _Articolo_ComputeIsReadOnly, _Articolo_Validate, _Articolo_GetCoreImplementationValue, _Articolo_GetImplementationValue, _Articolo_SetImplementationValue, _Articolo_Refresh, _Articolo_OnValueChanged);
 
-                private static void _Articolo_Stub(DetailsCallback<DettaglioMaterialeArticolo.DetailsClass, EntityReferenceProperty<DettaglioMaterialeArticolo, DettaglioMaterialeArticolo.DetailsClass, Articolo>.Data> setNext, DettaglioMaterialeArticolo.DetailsClass d, object sf)
+                private static void _Articolo_Stub(DetailsCallback<DettaglioMaterialeArticolo.DetailsClass, EntityReferenceProperty<DettaglioMaterialeArticolo, DettaglioMaterialeArticolo.DetailsClass, Articolo>.Data> callback, DettaglioMaterialeArticolo.DetailsClass d, object sf)
                 {
-                    setNext(d, ref d._Articolo, sf);
+                    callback(d, ref d._Articolo, sf);
                 }
 
                 private static bool _Articolo_ComputeIsReadOnly(DettaglioMaterialeArticolo e)
@@ -301,9 +301,9 @@ namespace LightSwitchApplication
                 public static readonly EntityReferenceProperty<DettaglioMaterialeArticolo, DettaglioMaterialeArticolo.DetailsClass, MaterialeGrezzo>.Entry MaterialeGrezzo =
                     new EntityReferenceProperty<DettaglioMaterialeArticolo, DettaglioMaterialeArticolo.DetailsClass, MaterialeGrezzo>.Entry("MaterialeGrezzo", _MaterialeGrezzo_Stub, _MaterialeGrezzo_ComputeIsReadOnly, _MaterialeGrezzo_Validate, _MaterialeGrezzo_GetCoreImplementationValue, _MaterialeGrezzo_GetImplementationValue, _MaterialeGrezzo_SetImplementationValue, _MaterialeGrezzo_Refresh, _MaterialeGrezzo_OnValueChanged);
 
-                private static void _MaterialeGrezzo_Stub(DetailsCallback<DettaglioMaterialeArticolo.DetailsClass, EntityReferenceProperty<DettaglioMaterialeArticolo, DettaglioMaterialeArticolo.DetailsClass, MaterialeGrezzo>.Data> setNext, DettaglioMaterialeArticolo.DetailsClass d, object sf)
+                private static void _MaterialeGrezzo_Stub(DetailsCallback<DettaglioMaterialeArticolo.DetailsClass, EntityReferenceProperty<DettaglioMaterialeArticolo, DettaglioMaterialeArticolo.DetailsClass, MaterialeGrezzo>.Data> callback, DettaglioMaterialeArticolo.DetailsClass d, object sf)
                 {
-                    setNext(d, ref d._MaterialeGrezzo, sf);
+                    callback(d, ref d._MaterialeGrezzo, sf);
                 }
 
                 private static bool _MaterialeGrezzo_ComputeIsReadOnly(DettaglioMaterialeArticolo e)

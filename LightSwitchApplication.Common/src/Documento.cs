@@ -361,9 +361,9 @@ namespace LightSwitchApplication
                     _Id_SetImplementationValue,
                     _Id_OnValueChanged);
                 
-                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Documento.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass, int>.Data> callback, Documento.DetailsClass target, object signaler)
+                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Documento.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass, int>.Data> callback, Documento.DetailsClass target, object state)
                 {
-                    callback(target, ref target._Id, signaler);
+                    callback(target, ref target._Id, state);
                 }
                 
                 private static bool _Id_ComputeIsReadOnly(Documento entity)
@@ -400,9 +400,9 @@ namespace LightSwitchApplication
                     _CodiceOrdine_SetImplementationValue,
                     _CodiceOrdine_OnValueChanged);
                 
-                private static void _CodiceOrdine_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Documento.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass, string>.Data> callback, Documento.DetailsClass target, object signaler)
+                private static void _CodiceOrdine_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Documento.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass, string>.Data> callback, Documento.DetailsClass target, object state)
                 {
-                    callback(target, ref target._CodiceOrdine, signaler);
+                    callback(target, ref target._CodiceOrdine, state);
                 }
                 
                 private static bool _CodiceOrdine_ComputeIsReadOnly(Documento entity)
@@ -439,9 +439,9 @@ namespace LightSwitchApplication
                     _Data_SetImplementationValue,
                     _Data_OnValueChanged);
                 
-                private static void _Data_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Documento.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass, System.Nullable<System.DateTime>>.Data> callback, Documento.DetailsClass target, object signaler)
+                private static void _Data_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Documento.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass, System.Nullable<System.DateTime>>.Data> callback, Documento.DetailsClass target, object state)
                 {
-                    callback(target, ref target._Data, signaler);
+                    callback(target, ref target._Data, state);
                 }
                 
                 private static bool _Data_ComputeIsReadOnly(Documento entity)
@@ -478,9 +478,9 @@ namespace LightSwitchApplication
                     _TipoDocumento_SetImplementationValue,
                     _TipoDocumento_OnValueChanged);
                 
-                private static void _TipoDocumento_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Documento.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass, short>.Data> callback, Documento.DetailsClass target, object signaler)
+                private static void _TipoDocumento_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Documento.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass, short>.Data> callback, Documento.DetailsClass target, object state)
                 {
-                    callback(target, ref target._TipoDocumento, signaler);
+                    callback(target, ref target._TipoDocumento, state);
                 }
                 
                 private static bool _TipoDocumento_ComputeIsReadOnly(Documento entity)
@@ -517,9 +517,9 @@ namespace LightSwitchApplication
                     _CodiceDocumentoEsterno_SetImplementationValue,
                     _CodiceDocumentoEsterno_OnValueChanged);
                 
-                private static void _CodiceDocumentoEsterno_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Documento.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass, string>.Data> callback, Documento.DetailsClass target, object signaler)
+                private static void _CodiceDocumentoEsterno_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Documento.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass, string>.Data> callback, Documento.DetailsClass target, object state)
                 {
-                    callback(target, ref target._CodiceDocumentoEsterno, signaler);
+                    callback(target, ref target._CodiceDocumentoEsterno, state);
                 }
                 
                 private static bool _CodiceDocumentoEsterno_ComputeIsReadOnly(Documento entity)
@@ -556,9 +556,9 @@ namespace LightSwitchApplication
                     _Archiviato_SetImplementationValue,
                     _Archiviato_OnValueChanged);
                 
-                private static void _Archiviato_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Documento.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass, System.Nullable<bool>>.Data> callback, Documento.DetailsClass target, object signaler)
+                private static void _Archiviato_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Documento.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass, System.Nullable<bool>>.Data> callback, Documento.DetailsClass target, object state)
                 {
-                    callback(target, ref target._Archiviato, signaler);
+                    callback(target, ref target._Archiviato, state);
                 }
                 
                 private static bool _Archiviato_ComputeIsReadOnly(Documento entity)
@@ -592,9 +592,9 @@ namespace LightSwitchApplication
                     _DettagliDocumento_GetReferencedEntities,
                     _DettagliDocumento_GetEntityCollection);
                 
-                private static void _DettagliDocumento_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Documento.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass, LightSwitchApplication.DettaglioDocumento>.Data> callback, Documento.DetailsClass target, object signaler)
+                private static void _DettagliDocumento_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Documento.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass, LightSwitchApplication.DettaglioDocumento>.Data> callback, Documento.DetailsClass target, object state)
                 {
-                    callback(target, ref target._DettagliDocumento, signaler);
+                    callback(target, ref target._DettagliDocumento, state);
                 }
                 
                 private static System.Collections.Generic.IEnumerable<LightSwitchApplication.DettaglioDocumento> _DettagliDocumento_GetReferencedEntities(Documento.DetailsClass details)
@@ -619,9 +619,9 @@ namespace LightSwitchApplication
                     _Anagrafica_Refresh,
                     _Anagrafica_OnValueChanged);
                 
-                private static void _Anagrafica_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Documento.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass, LightSwitchApplication.Anagrafica>.Data> callback, Documento.DetailsClass target, object signaler)
+                private static void _Anagrafica_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<Documento.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass, LightSwitchApplication.Anagrafica>.Data> callback, Documento.DetailsClass target, object state)
                 {
-                    callback(target, ref target._Anagrafica, signaler);
+                    callback(target, ref target._Anagrafica, state);
                 }
                 
                 private static bool _Anagrafica_ComputeIsReadOnly(Documento entity)
