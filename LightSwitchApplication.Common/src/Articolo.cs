@@ -27,7 +27,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (Microsoft.LightSwitch.IApplication<LightSwitchApplication.DataWorkspace>)(global::LightSwitchApplication.Application.Current);
+                return global::LightSwitchApplication.Application.Current;
             }
         }
         
@@ -897,7 +897,7 @@ namespace LightSwitchApplication
                 private static void _TrattamentoSuperficiale_SetImplementationValue(LightSwitchApplication.Articolo.DetailsClass d, LightSwitchApplication.TrattamentoSuperficiale v)
                 {
                     #region User Code
-                    d.SetImplementationValue<LightSwitchApplication.TrattamentoSuperficiale, global::LightSwitchApplication.TrattamentoSuperficiale.DetailsClass>(TrattamentoSuperficiale, ref d._TrattamentoSuperficiale, (i, ev) => i.TrattamentoSuperficiale = ev, (Microsoft.LightSwitch.Framework.Base.EntityObject<LightSwitchApplication.TrattamentoSuperficiale, LightSwitchApplication.TrattamentoSuperficiale.DetailsClass>)v);
+                    d.SetImplementationValue<LightSwitchApplication.TrattamentoSuperficiale, global::LightSwitchApplication.TrattamentoSuperficiale.DetailsClass>(TrattamentoSuperficiale, ref d._TrattamentoSuperficiale, (i, ev) => i.TrattamentoSuperficiale = ev, v);
                     #endregion
                 }
                 

@@ -429,7 +429,7 @@ namespace LightSwitchApplication
                 
                 private static void _Articolo_SetImplementationValue(DettaglioCostoGenerico.DetailsClass d, LightSwitchApplication.Articolo v)
                 {
-                    d.SetImplementationValue<LightSwitchApplication.Articolo, LightSwitchApplication.Articolo.DetailsClass>(LightSwitchApplication.DettaglioCostoGenerico.DetailsClass.PropertySetProperties.Articolo, ref d._Articolo, (d_, ev) => ((LightSwitchApplication.DettaglioCostoGenerico.DetailsClass.IImplementation)d_).Articolo = ev, v);
+                    d.SetImplementationValue<LightSwitchApplication.Articolo, LightSwitchApplication.Articolo.DetailsClass>(LightSwitchApplication.DettaglioCostoGenerico.DetailsClass.PropertySetProperties.Articolo, ref d._Articolo, (i, ev) => i.Articolo = ev, v);
                 }
                 
                 private static void _Articolo_Refresh(DettaglioCostoGenerico.DetailsClass d)

@@ -45,7 +45,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((Microsoft.LightSwitch.IApplication<LightSwitchApplication.DataWorkspace>)(LightSwitchApplication.Application.Current));
+                return LightSwitchApplication.Application.Current;
             }
         }
         
@@ -351,7 +351,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((LightSwitchApplication.DettaglioDocumento.DetailsClass.PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
             
@@ -808,7 +808,7 @@ namespace LightSwitchApplication
                 
                 private static void _Articolo_SetImplementationValue(LightSwitchApplication.DettaglioDocumento.DetailsClass d, LightSwitchApplication.Articolo v)
                 {
-                    ((DettaglioDocumento.DetailsClass)(d)).SetImplementationValue<LightSwitchApplication.Articolo, LightSwitchApplication.Articolo.DetailsClass>(PropertySetProperties.Articolo, ref d._Articolo, PropertySetProperties.ArticoloSetOtherEntSetter, v);
+                    d.SetImplementationValue<LightSwitchApplication.Articolo, LightSwitchApplication.Articolo.DetailsClass>(PropertySetProperties.Articolo, ref d._Articolo, PropertySetProperties.ArticoloSetOtherEntSetter, v);
                 }
                 
                 private static void _Articolo_Refresh(LightSwitchApplication.DettaglioDocumento.DetailsClass d)
@@ -847,7 +847,7 @@ namespace LightSwitchApplication
                 
                 private static void _Documento_SetImplementationValue(LightSwitchApplication.DettaglioDocumento.DetailsClass d, LightSwitchApplication.Documento v)
                 {
-                    ((DettaglioDocumento.DetailsClass)(d)).SetImplementationValue<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass>(PropertySetProperties.Documento, ref d._Documento, PropertySetProperties.DocumentoSetOtherEntSetter, v);
+                    d.SetImplementationValue<LightSwitchApplication.Documento, LightSwitchApplication.Documento.DetailsClass>(PropertySetProperties.Documento, ref d._Documento, PropertySetProperties.DocumentoSetOtherEntSetter, v);
                 }
                 
                 private static void _Documento_Refresh(LightSwitchApplication.DettaglioDocumento.DetailsClass d)

@@ -43,7 +43,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((Microsoft.LightSwitch.IApplication<LightSwitchApplication.DataWorkspace>)(LightSwitchApplication.Application.Current));
+                return LightSwitchApplication.Application.Current;
             }
         }
         
@@ -451,7 +451,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((LightSwitchApplication.MaterialeGrezzo.DetailsClass.PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
             

@@ -39,7 +39,7 @@ namespace LightSwitchApplication
 		{
 			get
 			{
-				return (global::Microsoft.LightSwitch.IApplication<global::LightSwitchApplication.DataWorkspace>)global::LightSwitchApplication.Application.Current;
+				return global::LightSwitchApplication.Application.Current;
 			}
 		}
 
@@ -297,12 +297,12 @@ namespace LightSwitchApplication
 
 				private static int _Id_GetImplementationValue(TrattamentoSuperficiale.DetailsClass details)
 				{
-					return (int)details.ImplementationEntity.Id;
+					return details.ImplementationEntity.Id;
 				}
 
 				private static void _Id_SetImplementationValue(TrattamentoSuperficiale.DetailsClass details, int value)
 				{
-					details.ImplementationEntity.Id = ((int)(value));
+					details.ImplementationEntity.Id = value;
 				}
 
 				private static void _Id_OnValueChanged(global::LightSwitchApplication.TrattamentoSuperficiale e)
