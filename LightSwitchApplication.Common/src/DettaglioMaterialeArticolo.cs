@@ -185,7 +185,6 @@ namespace LightSwitchApplication
                 private static bool _Id_ComputeIsReadOnly(DettaglioMaterialeArticolo e)
                 {
                     bool result = false;
-                    result = false;
                     return result;
                 }
 
@@ -223,7 +222,6 @@ namespace LightSwitchApplication
                 private static bool _LunghezzaPezzo_ComputeIsReadOnly(DettaglioMaterialeArticolo e)
                 {
                     bool result = false;
-                    result = false;
                     return result;
                 }
 
@@ -261,7 +259,6 @@ namespace LightSwitchApplication
                 private static bool _Articolo_ComputeIsReadOnly(DettaglioMaterialeArticolo e)
                 {
                     bool result = false;
-                    result = false;
                     return result;
                 }
 
@@ -309,7 +306,6 @@ namespace LightSwitchApplication
                 private static bool _MaterialeGrezzo_ComputeIsReadOnly(DettaglioMaterialeArticolo e)
                 {
                     bool result = false;
-                    result = false;
                     return result;
                 }
 
