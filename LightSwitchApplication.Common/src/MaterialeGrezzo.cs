@@ -16,11 +16,11 @@ namespace LightSwitchApplication
         {
             // Set result to the desired field value
             string desc = this.Materiale.Descrizione;
-            string sequenza = GetNomeSezione(this.Sezione);
+            string nomeSezione = GetNomeSezione(this.Sezione);
             string misura = GetMisure(this.Sezione);
 
             result = string.Format("{0}", desc);
-            result += string.Format(" {0}", sequenza);
+            result += string.Format(" {0}", nomeSezione);
             result += string.Format(" {0}", misura);
         }
 
