@@ -136,7 +136,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __DettaglioCostoGenericoEntry = new Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass>.Entry(__DettaglioCostoGenerico_CreateNew, __DettaglioCostoGenerico_Created, __DettaglioCostoGenerico_AllowSaveWithErrors);
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, int>.Entry id__ = LightSwitchApplication.DettaglioCostoGenerico.DetailsClass.PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, int>.Entry idEntry = LightSwitchApplication.DettaglioCostoGenerico.DetailsClass.PropertySetProperties.Id;
             }
 
             private static LightSwitchApplication.DettaglioCostoGenerico __DettaglioCostoGenerico_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.DettaglioCostoGenerico> es)
@@ -247,9 +247,9 @@ namespace LightSwitchApplication
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, int>(_Id_SetImplementationValue), 
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico>(_Id_OnValueChanged));
                 
-                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, int>.Data> d, DettaglioCostoGenerico.DetailsClass details, object stubArg)
+                private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, int>.Data> callback, DettaglioCostoGenerico.DetailsClass details, object stubArg)
                 {
-                    d(details, ref details._Id, stubArg);
+                    callback(details, ref details._Id, stubArg);
                 }
                 
                 private static bool _Id_ComputeIsReadOnly(DettaglioCostoGenerico e)
@@ -285,9 +285,9 @@ namespace LightSwitchApplication
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, decimal>(_Importo_SetImplementationValue), 
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico>(_Importo_OnValueChanged));
                 
-                private static void _Importo_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, decimal>.Data> d, DettaglioCostoGenerico.DetailsClass details, object stubArg)
+                private static void _Importo_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, decimal>.Data> callback, DettaglioCostoGenerico.DetailsClass details, object stubArg)
                 {
-                    d(details, ref details._Importo, stubArg);
+                    callback(details, ref details._Importo, stubArg);
                 }
                 
                 private static bool _Importo_ComputeIsReadOnly(DettaglioCostoGenerico e)
@@ -323,9 +323,9 @@ namespace LightSwitchApplication
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, short>(_Descrizione_SetImplementationValue), 
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico>(_Descrizione_OnValueChanged));
                 
-                private static void _Descrizione_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, short>.Data> d, DettaglioCostoGenerico.DetailsClass details, object stubArg)
+                private static void _Descrizione_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, short>.Data> callback, DettaglioCostoGenerico.DetailsClass details, object stubArg)
                 {
-                    d(details, ref details._Descrizione, stubArg);
+                    callback(details, ref details._Descrizione, stubArg);
                 }
                 
                 private static bool _Descrizione_ComputeIsReadOnly(DettaglioCostoGenerico e)
@@ -361,9 +361,9 @@ namespace LightSwitchApplication
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, short>(_TipologiaImporto_SetImplementationValue), 
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico>(_TipologiaImporto_OnValueChanged));
                 
-                private static void _TipologiaImporto_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, short>.Data> d, DettaglioCostoGenerico.DetailsClass details, object stubArg)
+                private static void _TipologiaImporto_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, short>.Data> callback, DettaglioCostoGenerico.DetailsClass details, object stubArg)
                 {
-                    d(details, ref details._TipologiaImporto, stubArg);
+                    callback(details, ref details._TipologiaImporto, stubArg);
                 }
                 
                 private static bool _TipologiaImporto_ComputeIsReadOnly(DettaglioCostoGenerico e)
@@ -401,9 +401,9 @@ namespace LightSwitchApplication
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico.DetailsClass>(_Articolo_Refresh), 
                         new System.Action<LightSwitchApplication.DettaglioCostoGenerico>(_Articolo_OnValueChanged));
                 
-                private static void _Articolo_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, LightSwitchApplication.Articolo>.Data> d, DettaglioCostoGenerico.DetailsClass details, object stubArg)
+                private static void _Articolo_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<DettaglioCostoGenerico.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<LightSwitchApplication.DettaglioCostoGenerico, LightSwitchApplication.DettaglioCostoGenerico.DetailsClass, LightSwitchApplication.Articolo>.Data> callback, DettaglioCostoGenerico.DetailsClass details, object stubArg)
                 {
-                    d(details, ref details._Articolo, stubArg);
+                    callback(details, ref details._Articolo, stubArg);
                 }
                 
                 private static bool _Articolo_ComputeIsReadOnly(DettaglioCostoGenerico e)
@@ -429,7 +429,7 @@ namespace LightSwitchApplication
                 
                 private static void _Articolo_SetImplementationValue(DettaglioCostoGenerico.DetailsClass d, LightSwitchApplication.Articolo v)
                 {
-                    d.SetImplementationValue<LightSwitchApplication.Articolo, LightSwitchApplication.Articolo.DetailsClass>(LightSwitchApplication.DettaglioCostoGenerico.DetailsClass.PropertySetProperties.Articolo, ref d._Articolo, (d_, ev) => ((LightSwitchApplication.DettaglioCostoGenerico.DetailsClass.IImplementation)d_).Articolo = ev, v);
+                    d.SetImplementationValue<LightSwitchApplication.Articolo, LightSwitchApplication.Articolo.DetailsClass>(LightSwitchApplication.DettaglioCostoGenerico.DetailsClass.PropertySetProperties.Articolo, ref d._Articolo, (i, ev) => i.Articolo = ev, v);
                 }
                 
                 private static void _Articolo_Refresh(DettaglioCostoGenerico.DetailsClass d)
