@@ -169,7 +169,7 @@ namespace C1.Silverlight.FlexGrid
 				// replace with a Grid
 				bdr.Child = null;
 				child = new Grid();
-				child.Background = (Brush)null;
+				child.Background = null;
 				child.ColumnDefinitions.Add(new ColumnDefinition());
 				child.ColumnDefinitions.Add(new ColumnDefinition());
 				// The second column sizes to the glyph and the first column takes the remaining
