@@ -586,7 +586,6 @@ namespace C1.Silverlight.FlexGrid
             Dictionary<object, bool> result = new Dictionary<object, bool>();
             Column col = Filter.Column;
 
-            Type dataType = col.DataType;
             C1FlexGrid grid = col.Grid;
 
             // With a collection view and a bound property, values come from the whole source

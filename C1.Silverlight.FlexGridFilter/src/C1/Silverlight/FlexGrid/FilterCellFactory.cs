@@ -396,8 +396,7 @@ namespace C1.Silverlight.FlexGrid
 			var root = Window.GetWindow(anchor);
 			_popup.PlacementTarget = root;
 			var gt = anchor.TransformToVisual(root);
-			var phys = gt.Transform(new Point(0, 0));
-			var pt = phys;
+			var pt = gt.Transform(new Point(0, 0));
 			pt.Y += anchor.ActualHeight;
 
 			// make sure the drop-down stays in the screen
