@@ -654,10 +654,10 @@ namespace C1.Silverlight.FlexGrid
             // compare equal to their keys.
             if (!string.IsNullOrEmpty(fmt) && value != null && value != NullValue.Value)
             {
-                IFormattable formatable = value as IFormattable;
-                if (formatable != null)
+                IFormattable formattable = value as IFormattable;
+                if (formattable != null)
                 {
-                    return formatable.ToString(fmt, CultureInfo.CurrentUICulture);
+                    return formattable.ToString(fmt, CultureInfo.CurrentUICulture);
                 }
                 return value.ToString();
             }
