@@ -174,7 +174,7 @@ namespace C1.Silverlight.FlexGrid
 				child.ColumnDefinitions.Add(new ColumnDefinition());
 				// The second column sizes to the glyph and the first column takes the remaining
 				// width.
-				child.ColumnDefinitions[1].Width = new GridLength(1, GridUnitType.Auto);
+				child.ColumnDefinitions[1].Width = GridLength.Auto;
 				bdr.Child = child;
 
 				// put header range inside the grid's first column
