@@ -586,7 +586,6 @@ namespace C1.Silverlight.FlexGrid
             Dictionary<object, bool> result = new Dictionary<object, bool>();
             Column col = Filter.Column;
 
-            Type dataType = col.DataType;
             C1FlexGrid grid = col.Grid;
 
             // With a collection view and a bound property, values come from the whole source
@@ -655,10 +654,10 @@ namespace C1.Silverlight.FlexGrid
             // compare equal to their keys.
             if (!string.IsNullOrEmpty(fmt) && value != null && value != NullValue.Value)
             {
-                IFormattable formatable = value as IFormattable;
-                if (formatable != null)
+                IFormattable formattable = value as IFormattable;
+                if (formattable != null)
                 {
-                    return formatable.ToString(fmt, CultureInfo.CurrentUICulture);
+                    return formattable.ToString(fmt, CultureInfo.CurrentUICulture);
                 }
                 return value.ToString();
             }

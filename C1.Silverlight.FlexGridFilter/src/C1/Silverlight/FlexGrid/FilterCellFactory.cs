@@ -169,12 +169,12 @@ namespace C1.Silverlight.FlexGrid
 				// replace with a Grid
 				bdr.Child = null;
 				child = new Grid();
-				child.Background = (Brush)null;
+				child.Background = null;
 				child.ColumnDefinitions.Add(new ColumnDefinition());
 				child.ColumnDefinitions.Add(new ColumnDefinition());
 				// The second column sizes to the glyph and the first column takes the remaining
 				// width.
-				child.ColumnDefinitions[1].Width = new GridLength(1, GridUnitType.Auto);
+				child.ColumnDefinitions[1].Width = GridLength.Auto;
 				bdr.Child = child;
 
 				// put header range inside the grid's first column
@@ -396,8 +396,7 @@ namespace C1.Silverlight.FlexGrid
 			var root = Window.GetWindow(anchor);
 			_popup.PlacementTarget = root;
 			var gt = anchor.TransformToVisual(root);
-			var phys = gt.Transform(new Point(0, 0));
-			var pt = phys;
+			var pt = gt.Transform(new Point(0, 0));
 			pt.Y += anchor.ActualHeight;
 
 			// make sure the drop-down stays in the screen
