@@ -829,18 +829,18 @@ namespace C1.WPF
             // pending _desiredIndex that has now come into range is used, once.
             if (addedItems != null)
             {
-                bool found1 = false;
+                bool foundSelectedTab = false;
                 foreach (var item in addedItems)
                 {
                     var tabItem = TabItemFromItem(item);
                     int index = Items.IndexOf(item);
                     InsertIntoTabPanel(index);
-                    if (found1)
+                    if (foundSelectedTab)
                         continue;
                     if (tabItem != null && tabItem.IsSelected)
                     {
                         desiredIndex = index;
-                        found1 = true;
+                        foundSelectedTab = true;
                     }
                     else if (SelectedItem != GetItemAtIndex(SelectedIndex))
                     {
@@ -882,10 +882,10 @@ namespace C1.WPF
                         desiredIndex = 0;
                     // Setting SelectedIndex to a valid index clears _desiredIndex. It is saved and
                     // restored so that a pending request survives this automatic selection.
-                    var desiredIndex2 = _desiredIndex;
+                    var pendingDesiredIndex = _desiredIndex;
                     SelectedItem = GetItemAtIndex(desiredIndex);
                     SelectedIndex = desiredIndex;
-                    _desiredIndex = desiredIndex2;
+                    _desiredIndex = pendingDesiredIndex;
                 }
             }
 
