@@ -248,37 +248,37 @@ namespace C1.WPF
             base.OnKeyDown(e);
             if (e.Handled || TabControlParent == null)
                 return;
-            object Item = null;
-            int intOffset = 0;
+            object item = null;
+            int direction = 0;
             // Navigation works on rank, the displayed order, not on the item index. After
             // reordering, the two can differ.
-            int intIndex = TabControlParent.Ranking.RankFromIndex(TabControlParent.IndexFromTabItem(this));
+            int rank = TabControlParent.Ranking.RankFromIndex(TabControlParent.IndexFromTabItem(this));
 
             switch (e.Key)
             {
                 case Key.Right:
                 case Key.Down:
-                    intOffset = 1;
+                    direction = 1;
                     break;
                 case Key.Left:
                 case Key.Up:
-                    intOffset = -1;
+                    direction = -1;
                     break;
                 default:
                     return;
             }
 
-            Item = TabControlParent.FindNextItem(intIndex, intOffset);
+            item = TabControlParent.FindNextItem(rank, direction);
             // The key counts as handled only when focus would actually move to another item. At
             // the ends of the strip, or when no other item qualifies, the key passes on to other
             // handlers.
-            if (Item != null && Item != TabControlParent.SelectedItem)
+            if (item != null && item != TabControlParent.SelectedItem)
             {
                 e.Handled = true;
-                TabControlParent.SelectedItem = Item;
+                TabControlParent.SelectedItem = item;
                 // Selecting by item and then looking up the container supports data-bound items.
                 // The container may not exist, so focus is set only when it does.
-                C1TabItem tabItem = TabControlParent.TabItemFromItem(Item);
+                C1TabItem tabItem = TabControlParent.TabItemFromItem(item);
                 if (tabItem != null)
                 {
                     tabItem.Focus();
@@ -300,10 +300,10 @@ namespace C1.WPF
 				{
 					// Menu items are indexed by rank, the displayed order, so the rank is checked
 					// against the menu item count before it is used.
-					int tabIndex = tabControl.Ranking.RankFromIndex(tabControl.IndexFromTabItem(this));
-					if (tabIndex != -1 && tabIndex < tabControl._elementMenu.Items.Count)
+					int rank = tabControl.Ranking.RankFromIndex(tabControl.IndexFromTabItem(this));
+					if (rank != -1 && rank < tabControl._elementMenu.Items.Count)
 					{
-						(tabControl._elementMenu.Items[tabIndex] as C1MenuItem).Visibility = IsReallySelectable.ToVisibility();
+						(tabControl._elementMenu.Items[rank] as C1MenuItem).Visibility = IsReallySelectable.ToVisibility();
 					}
 				}
             }
