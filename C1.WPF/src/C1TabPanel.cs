@@ -280,16 +280,16 @@ namespace C1.WPF
                     //if after place calculation not all visible items are visible - try to fix by shifting StartRank
                     if (result.ArrangedItems < TabControl.Ranking.RankedCount && StartRank > 0)
                     {
-                        int eIndex = TabControl.Ranking.IndexFromRank(StartRank - 1);
-                        Size eSize = new Size();
-                        if (eIndex != -1)
-                            eSize = this.Children[eIndex].DesiredSize;
+                        int previousIndex = TabControl.Ranking.IndexFromRank(StartRank - 1);
+                        Size previousSize = new Size();
+                        if (previousIndex != -1)
+                            previousSize = this.Children[previousIndex].DesiredSize;
                         // This is true when the arranged run reaches the last ranked item, meaning
                         // nothing is cut off at the end.
-                        bool bLastItemIsNoTOnTheList = _startRank + result.ArrangedItems == TabControl.Ranking.RankedCount;
-                        if(  bLastItemIsNoTOnTheList && 
-                            ((Orientation == Orientation.Horizontal && finalSize.Width >= (result.UsedWidth + eSize.Width - safeOverlap))
-                             || (Orientation == Orientation.Vertical && finalSize.Height >= (result.UsedHeight + eSize.Height - safeOverlap)))
+                        bool lastItemIsArranged = _startRank + result.ArrangedItems == TabControl.Ranking.RankedCount;
+                        if(  lastItemIsArranged && 
+                            ((Orientation == Orientation.Horizontal && finalSize.Width >= (result.UsedWidth + previousSize.Width - safeOverlap))
+                             || (Orientation == Orientation.Vertical && finalSize.Height >= (result.UsedHeight + previousSize.Height - safeOverlap)))
                            )
                         {
                             // The backing field is written directly. The StartRank setter would
@@ -303,14 +303,14 @@ namespace C1.WPF
 
             for (int i = 0; i < Children.Count; i++)
             {
-                int index = TabControl.Ranking.RankFromIndex(i);                
+                int rank = TabControl.Ranking.RankFromIndex(i);                
                 // Items with no rank, and ranked items that did not fit, are arranged into an
                 // empty rect and so are hidden. Places that were never filled stay as the default
                 // empty Rect.
-                if (index == -1) 
+                if (rank == -1) 
                     Children[i].Arrange(new Rect());
                 else
-                    Children[i].Arrange(result.Places[index]);
+                    Children[i].Arrange(result.Places[rank]);
             }
 
 
