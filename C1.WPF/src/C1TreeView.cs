@@ -178,9 +178,9 @@ namespace C1.WPF
 
 		private static void OnSelectionModePropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
 		{
-			C1TreeView obj = d as C1TreeView;
-			if (obj.SelectionModeChanged != null && obj._throwSelectionModeChanged)
-				obj.SelectionModeChanged(obj, new PropertyChangedEventArgs<C1SelectionMode>(){ OldValue = (C1SelectionMode)e.OldValue, NewValue = (C1SelectionMode)e.NewValue});
+			C1TreeView treeView = d as C1TreeView;
+			if (treeView.SelectionModeChanged != null && treeView._throwSelectionModeChanged)
+				treeView.SelectionModeChanged(treeView, new PropertyChangedEventArgs<C1SelectionMode>(){ OldValue = (C1SelectionMode)e.OldValue, NewValue = (C1SelectionMode)e.NewValue});
 		}
 		#endregion
 
@@ -228,9 +228,9 @@ namespace C1.WPF
 
 		private static void OnExpandModePropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
 		{
-			C1TreeView obj = d as C1TreeView;
-			ExpandMode propVal = (ExpandMode)e.OldValue;
-			obj.OnExpandModeChanged(propVal);
+			C1TreeView treeView = d as C1TreeView;
+			ExpandMode oldValue = (ExpandMode)e.OldValue;
+			treeView.OnExpandModeChanged(oldValue);
 		}
 		#endregion
 
@@ -307,8 +307,8 @@ namespace C1.WPF
 
 		private static void OnIsFocusedPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
 		{
-			C1TreeView obj = d as C1TreeView;
-			obj.ChangeVisualStateFocus(true);
+			C1TreeView treeView = d as C1TreeView;
+			treeView.ChangeVisualStateFocus(true);
 		}
 
 		#endregion IsFocused
@@ -644,9 +644,9 @@ namespace C1.WPF
 			{
 				foreach (object item in e.NewItems)
 				{
-					var itemp = item as C1HierarchicalPresenter;
-					if (itemp != null)
-						itemp.InitializePresenter(this, this);
+					var presenter = item as C1HierarchicalPresenter;
+					if (presenter != null)
+						presenter.InitializePresenter(this, this);
 				}
 			}
 			// Only Reset clears the selection here; other removals go through
@@ -920,8 +920,8 @@ namespace C1.WPF
 				foreach (object i in currentNode.Items)
 				{
 					UIElement root = this.C1GetRootVisual();
-					C1TreeViewItem treeIItem = (C1TreeViewItem)currentNode.GetContainer(i);
-					var transform = treeIItem.TransformToVisual(root).Transform(new Point());
+					C1TreeViewItem treeItem = (C1TreeViewItem)currentNode.GetContainer(i);
+					var transform = treeItem.TransformToVisual(root).Transform(new Point());
 					double up = position.Y - transform.Y;
 
 					// Items are laid out top to bottom, so the first item starting below the point
@@ -929,9 +929,9 @@ namespace C1.WPF
 					if (up <= 0)
 						break;
 
-					item = treeIItem;
-					if (treeIItem.IsExpanded && treeIItem.Items.Count > 0)
-						item = GetNode(item, treeIItem, position);
+					item = treeItem;
+					if (treeItem.IsExpanded && treeItem.Items.Count > 0)
+						item = GetNode(item, treeItem, position);
 
 				}
 			}
@@ -1091,25 +1091,25 @@ namespace C1.WPF
 					// The target's height is split into quarters: top quarter means insert before,
 					// bottom quarter after, and the middle half appends as a child, shown by the
 					// arrow. E.g. for a 20 px item, 5 < y < 15 appends, y >= 15 inserts after.
-					double addIndex = target.RenderSize.Height / 4;
-					FrameworkElement source1 = _dropLine;
-					if (loc.Y > addIndex && loc.Y < addIndex * 3)
+					double quarterHeight = target.RenderSize.Height / 4;
+					FrameworkElement marker = _dropLine;
+					if (loc.Y > quarterHeight && loc.Y < quarterHeight * 3)
 					{
-						source1 = _dropArrow;
-						point.Y += addIndex * 2;
+						marker = _dropArrow;
+						point.Y += quarterHeight * 2;
 						_isAppendAction = true;
 					}
-					else if (loc.Y >= addIndex * 3)
+					else if (loc.Y >= quarterHeight * 3)
 					{
 						point.Y += target.RenderSize.Height;
 					}
 
 					// Centers the marker on the computed edge or midpoint.
-					point.Y -= source1.RenderSize.Height / 2;
+					point.Y -= marker.RenderSize.Height / 2;
 
-					source1.SetValue(Canvas.LeftProperty, point.X);
-					source1.SetValue(Canvas.TopProperty, point.Y);
-					source1.Visibility = System.Windows.Visibility.Visible;
+					marker.SetValue(Canvas.LeftProperty, point.X);
+					marker.SetValue(Canvas.TopProperty, point.Y);
+					marker.Visibility = System.Windows.Visibility.Visible;
 
 					e.Effect = DragDropEffect.Move;
 				}
@@ -1167,9 +1167,9 @@ namespace C1.WPF
 						{
 							// In a bound list the entry is the data item (the Header), not the
 							// container.
-							object old = sourceNode.IndexOf(sourceItem) == -1 ? sourceItem.Header : sourceItem;
-							sourceNode.Remove(old);
-							targetNode.Insert(targetIndex, old);
+							object entry = sourceNode.IndexOf(sourceItem) == -1 ? sourceItem.Header : sourceItem;
+							sourceNode.Remove(entry);
+							targetNode.Insert(targetIndex, entry);
 						}
 					}
 				}
