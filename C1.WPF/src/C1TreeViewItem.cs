@@ -111,11 +111,11 @@ namespace C1.WPF
             DependencyObject d,
             DependencyPropertyChangedEventArgs e)
         {
-            var tv = d as C1TreeViewItem;
+            var item = d as C1TreeViewItem;
             var oldValue = (bool)e.OldValue;
 
-            tv.OnIsSelectedChanged(oldValue);
-            tv.ChangeVisualStateSelection(true);
+            item.OnIsSelectedChanged(oldValue);
+            item.ChangeVisualStateSelection(true);
         }
 
         /// <summary>
@@ -149,11 +149,11 @@ namespace C1.WPF
             DependencyObject d,
             DependencyPropertyChangedEventArgs e)
         {
-            var tv = d as C1TreeViewItem;
+            var item = d as C1TreeViewItem;
             var oldValue = (bool)e.OldValue;
 
-            tv.OnIsExpandedChanged(oldValue);
-            tv.ChangeVisualStateExpandedStates(true);
+            item.OnIsExpandedChanged(oldValue);
+            item.ChangeVisualStateExpandedStates(true);
         }
 
         /// <summary>
@@ -517,7 +517,7 @@ namespace C1.WPF
                     fe.SetBinding<C1TreeViewItem>(SelectedBackgroundProperty, this, tvi => tvi.SelectedBackground);
                     fe.SetBinding<C1TreeViewItem>(MouseOverBrushProperty, this, tvi => tvi.MouseOverBrush);
 
-                    fe.SetBinding<C1TreeViewItem>(EditTemplateProperty, this, tv => tv.EditTemplate);
+                    fe.SetBinding<C1TreeViewItem>(EditTemplateProperty, this, tvi => tvi.EditTemplate);
                 }
             }
         }
@@ -965,11 +965,11 @@ namespace C1.WPF
             }
 
             // Look for next sibling
-            var count = ParentCollection;
-            var sibling = Index + 1;
-            if (sibling < count.Count)
+            var siblings = ParentCollection;
+            var siblingIndex = Index + 1;
+            if (siblingIndex < siblings.Count)
             {
-                ret = (C1TreeViewItem)ParentPresenter.GetContainer(count[sibling]);
+                ret = (C1TreeViewItem)ParentPresenter.GetContainer(siblings[siblingIndex]);
                 if (ret != null && ret.IsEnabled == false)
                 {
                     return ret.GetNextNode(visible);
@@ -981,11 +981,11 @@ namespace C1.WPF
             // Look for parent's sibling
             for (var parent = Parent; parent != null; parent = parent.Parent)
             {
-                count = parent.ParentCollection;
-                sibling = parent.Index + 1;
-                if (sibling < count.Count)
+                siblings = parent.ParentCollection;
+                siblingIndex = parent.Index + 1;
+                if (siblingIndex < siblings.Count)
                 {
-                    ret = (C1TreeViewItem)parent.ParentPresenter.GetContainer(count[sibling]);
+                    ret = (C1TreeViewItem)parent.ParentPresenter.GetContainer(siblings[siblingIndex]);
                     if (ret != null && ret.IsEnabled == false)
                     {
                         return ret.GetNextNode(visible);
