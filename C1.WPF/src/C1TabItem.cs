@@ -324,7 +324,7 @@ namespace C1.WPF
 			SetCustomDefaultValues();
 
 			// update the visual state of the control when its template is changed
-			Loaded += (a, b) => ChangeVisualStateCommon(false);
+			Loaded += (s, e) => ChangeVisualStateCommon(false);
 			IsEnabledChanged += (s, a) => ChangeVisualStateCommon(true);
 		}
 

@@ -115,7 +115,7 @@ namespace C1.WPF
             // The shape may be set before the template exists. Re-applying it on Loaded with no
             // transitions makes the first visible frame show the right shape instead of animating
             // into it.
-            Loaded += (a, b) => ChangeVisualStateShape(false);
+            Loaded += (s, e) => ChangeVisualStateShape(false);
         }
 
         /// <summary>
@@ -502,7 +502,7 @@ namespace C1.WPF
             DefaultStyleKey = typeof(C1TabItemPresenter);
             // Changes made before loading may have found no template states. All three groups are
             // re-applied without transitions once the control is in the tree.
-            Loaded += (a, b) =>
+            Loaded += (s, e) =>
             {
                 ChangeVisualStateSelection(false);
                 ChangeVisualStateTabStripPlacement(false);

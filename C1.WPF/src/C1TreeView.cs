@@ -1240,7 +1240,7 @@ namespace C1.WPF
 		{
 			_searchBuffer = string.Empty;
 			DefaultStyleKey = typeof(C1TreeView);
-			this.Loaded += (a, b) => { ChangeVisualStateFocus(false); };
+			this.Loaded += (s, e) => { ChangeVisualStateFocus(false); };
 			SetCustomDefaultValues();
 		}
 

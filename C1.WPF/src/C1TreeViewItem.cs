@@ -1281,7 +1281,7 @@ namespace C1.WPF
             
             // The visual states are applied without transitions when the item loads, so the
             // initial state appears without animation.
-            Loaded += delegate(object a, RoutedEventArgs b)
+            Loaded += delegate(object s, RoutedEventArgs e)
             {
                 ChangeVisualStateExpandedStates(false);
                 ChangeVisualStateSelection(false);
