@@ -502,7 +502,7 @@ namespace C1.WPF
 
                 if (parent is UIElement)
                 {
-                    ret = (UIElement)parent;
+                    ret = parent;
                 }
                 else if (parent != null)
                 {

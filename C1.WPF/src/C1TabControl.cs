@@ -101,7 +101,7 @@ namespace C1.WPF
         /// </summary>
         public object SelectedItem
         {
-            get { return (object)GetValue(SelectedItemProperty); }
+            get { return GetValue(SelectedItemProperty); }
             set { SetValue(SelectedItemProperty, value); }
         }
 
@@ -1494,7 +1494,7 @@ namespace C1.WPF
         /// <summary>
         /// Identifies the <see cref="TabStripOverlap"/> dependency property.
         /// </summary>
-        public static readonly DependencyProperty TabStripOverlapProperty = DependencyProperty.Register("TabStripOverlap", typeof(int), typeof(C1TabControl), new PropertyMetadata((int)2));
+        public static readonly DependencyProperty TabStripOverlapProperty = DependencyProperty.Register("TabStripOverlap", typeof(int), typeof(C1TabControl), new PropertyMetadata(2));
 
 
 

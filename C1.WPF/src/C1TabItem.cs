@@ -626,7 +626,7 @@ namespace C1.WPF
         /// </summary>
         public static readonly DependencyProperty IsSelectableProperty =
 			DependencyProperty.Register("IsSelectable", typeof(bool), typeof(C1TabItem),
-                new PropertyMetadata((object)true));
+                new PropertyMetadata(true));
 
 		// ** ForceMouseOver
 

@@ -459,7 +459,7 @@ namespace C1.WPF
         /// </summary>
         public static readonly DependencyProperty MouseOverBrushProperty =
             DependencyProperty.Register("MouseOverBrush", typeof(Brush), typeof(C1TabItemPresenter),
-            (PropertyMetadata)null);
+            null);
 
         public Brush MouseOverBrush
         {
@@ -472,7 +472,7 @@ namespace C1.WPF
         /// </summary>
         public static readonly DependencyProperty PressedBrushProperty =
             DependencyProperty.Register("PressedBrush", typeof(Brush), typeof(C1TabItemPresenter),
-            (PropertyMetadata)null);
+            null);
 
         public Brush PressedBrush
         {
@@ -485,7 +485,7 @@ namespace C1.WPF
         /// </summary>
         public static readonly DependencyProperty SelectedBackgroundProperty =
             DependencyProperty.Register("SelectedBackground", typeof(Brush), typeof(C1TabItemPresenter),
-            (PropertyMetadata)null);
+            null);
 
         public Brush SelectedBackground
         {

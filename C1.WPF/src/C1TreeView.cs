@@ -1314,7 +1314,7 @@ namespace C1.WPF
 		protected override void OnPropertyChanged(DependencyPropertyChangedEventArgs e)
 		{
 			base.OnPropertyChanged(e);
-			if (((object)e.Property) == ((object)UIElement.IsFocusedProperty))
+			if (e.Property == UIElement.IsFocusedProperty)
 				OnIsFocusedPropertyChanged(this, e);
 		}
 		#endregion
