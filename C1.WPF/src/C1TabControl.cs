@@ -1395,8 +1395,7 @@ namespace C1.WPF
 
             foreach (var item in _elementTabPanel.Children)
             {
-                var tabItem = (C1TabItem)item;
-                BindInheritedProperties(tabItem);
+                BindInheritedProperties((C1TabItem)item);
             }
         }
         protected void ChangeVisualStateShape(bool useTransitions)

@@ -496,8 +496,7 @@ namespace C1.WPF
             if (parentTabControl == null)
                 return;
 
-            IEnumerable<UIElement> items = parentTabControl.HitTestProjectionWorkaround(posIn);
-            foreach (UIElement element in items)
+            foreach (UIElement element in parentTabControl.HitTestProjectionWorkaround(posIn))
             {
                 this.Reorder(element, e);
             }

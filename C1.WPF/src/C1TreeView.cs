@@ -683,10 +683,9 @@ namespace C1.WPF
 					{
 						_searchBuffer += key;
 
-						bool result = PerformAutoSearch(_searchBuffer);
 						// A failed search empties the buffer so the next key starts fresh instead
 						// of extending a prefix that matches nothing.
-						if (!result)
+						if (!PerformAutoSearch(_searchBuffer))
 							_searchBuffer = string.Empty;
 
 						e.Handled = true;

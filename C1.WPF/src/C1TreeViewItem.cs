@@ -774,13 +774,11 @@ namespace C1.WPF
                     var pos = this._elementHeaderPanel.C1TransformToVisual(container).Transform(
                         new Point(0, 0));
 
-                    var bounds = new Rect(
+                    return new Rect(
                         pos.X,
                         pos.Y,
                         _elementHeaderPanel.ActualWidth,
                         _elementHeaderPanel.ActualHeight);
-
-                    return bounds;
                 }
                 else
                 {
