@@ -977,7 +977,7 @@ namespace C1.WPF
 			if (!_isProcessingSelection)
 			{
 				_isProcessingSelection = true;
-				C1TreeViewItem treeItem = item as C1TreeViewItem;;
+				C1TreeViewItem treeItem = item as C1TreeViewItem;
 				if (treeItem != null && SelectedItems.Contains(treeItem))
 					_selectionManager.ClearSelection();
 				_isProcessingSelection = false;
