@@ -1014,7 +1014,7 @@ namespace C1.WPF
 		/// Skipped while CollapseBranches runs, because it removes entries itself and collapsing
 		/// fires this method again.
 		/// </summary>
-		internal void UnRegisterExpandedItem(C1TreeViewItem item)
+		internal void UnregisterExpandedItem(C1TreeViewItem item)
 		{
 			if (ExpandMode == ExpandMode.Single && !_isUpdatingExpandedItems)
 			{

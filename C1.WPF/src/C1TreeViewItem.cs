@@ -741,7 +741,7 @@ namespace C1.WPF
                 }
                 else
                 {
-                    treeView.UnRegisterExpandedItem(this);
+                    treeView.UnregisterExpandedItem(this);
                     OnCollapsed(se);
                 }
             }
