@@ -916,10 +916,10 @@ namespace C1.WPF
 			C1TreeViewItem item = nearest;
 			try
 			{
-				foreach (object i in currentNode.Items)
+				foreach (object child in currentNode.Items)
 				{
 					UIElement root = this.C1GetRootVisual();
-					C1TreeViewItem treeItem = (C1TreeViewItem)currentNode.GetContainer(i);
+					C1TreeViewItem treeItem = (C1TreeViewItem)currentNode.GetContainer(child);
 					var transform = treeItem.TransformToVisual(root).Transform(new Point());
 					double up = position.Y - transform.Y;
 
