@@ -115,7 +115,7 @@ namespace C1.WPF
             // The shape may be set before the template exists. Re-applying it on Loaded with no
             // transitions makes the first visible frame show the right shape instead of animating
             // into it.
-            Loaded += (a, b) => ChangeVisualStateShape(false);
+            Loaded += (s, e) => ChangeVisualStateShape(false);
         }
 
         /// <summary>
@@ -459,7 +459,7 @@ namespace C1.WPF
         /// </summary>
         public static readonly DependencyProperty MouseOverBrushProperty =
             DependencyProperty.Register("MouseOverBrush", typeof(Brush), typeof(C1TabItemPresenter),
-            (PropertyMetadata)null);
+            null);
 
         public Brush MouseOverBrush
         {
@@ -472,7 +472,7 @@ namespace C1.WPF
         /// </summary>
         public static readonly DependencyProperty PressedBrushProperty =
             DependencyProperty.Register("PressedBrush", typeof(Brush), typeof(C1TabItemPresenter),
-            (PropertyMetadata)null);
+            null);
 
         public Brush PressedBrush
         {
@@ -485,7 +485,7 @@ namespace C1.WPF
         /// </summary>
         public static readonly DependencyProperty SelectedBackgroundProperty =
             DependencyProperty.Register("SelectedBackground", typeof(Brush), typeof(C1TabItemPresenter),
-            (PropertyMetadata)null);
+            null);
 
         public Brush SelectedBackground
         {
@@ -502,7 +502,7 @@ namespace C1.WPF
             DefaultStyleKey = typeof(C1TabItemPresenter);
             // Changes made before loading may have found no template states. All three groups are
             // re-applied without transitions once the control is in the tree.
-            Loaded += (a, b) =>
+            Loaded += (s, e) =>
             {
                 ChangeVisualStateSelection(false);
                 ChangeVisualStateTabStripPlacement(false);
