@@ -147,8 +147,7 @@ namespace LightSwitchApplication
     
             private static bool __CodaProduzione_InvokeSavingEvent(CodaProduzione s)
             {
-                bool result = false;
-                return result;
+                return false;
             }
     
             private static void __CodaProduzione_InvokeSavedEvent(CodaProduzione s)
@@ -157,8 +156,7 @@ namespace LightSwitchApplication
     
             private static bool __CodaProduzione_InvokeClosingEvent(CodaProduzione s)
             {
-                bool result = false;
-                return result;
+                return false;
             }
     
             private static void __CodaProduzione_InvokeCreated(CodaProduzione s)
@@ -171,8 +169,7 @@ namespace LightSwitchApplication
     
             private static bool __CodaProduzione_InvokeSaveErrorEvent(CodaProduzione s, global::System.Exception ex)
             {
-                bool result = false;
-                return result;
+                return false;
             }
     
             public DetailsClass()
@@ -205,8 +202,7 @@ namespace LightSwitchApplication
     
             private global::Microsoft.LightSwitch.IDataServiceQueryable DettagliDocumentoQuery()
             {
-                global::LightSwitchApplication.DataWorkspace dataWorkspace = (global::LightSwitchApplication.DataWorkspace)this.Screen.DataWorkspace;
-                return Microsoft.LightSwitch.DataServiceQueryable.Include<DettaglioDocumento>(Microsoft.LightSwitch.DataServiceQueryable.Include<DettaglioDocumento>(Microsoft.LightSwitch.DataServiceQueryable.OrderBy<DettaglioDocumento, global::System.Nullable<global::System.DateTime>>(Microsoft.LightSwitch.DataServiceQueryable.Where<DettaglioDocumento>(dataWorkspace.ApplicationData.DettagliDocumento, (d) => d.Documento.Archiviato.HasValue && d.Documento.Archiviato == false), (d) => d.DataConsegna), "Documento"), "Articolo");
+                return Microsoft.LightSwitch.DataServiceQueryable.Include<DettaglioDocumento>(Microsoft.LightSwitch.DataServiceQueryable.Include<DettaglioDocumento>(Microsoft.LightSwitch.DataServiceQueryable.OrderBy<DettaglioDocumento, global::System.Nullable<global::System.DateTime>>(Microsoft.LightSwitch.DataServiceQueryable.Where<DettaglioDocumento>(this.Screen.DataWorkspace.ApplicationData.DettagliDocumento, (d) => d.Documento.Archiviato.HasValue && d.Documento.Archiviato == false), (d) => d.DataConsegna), "Documento"), "Articolo");
             }
     
             private global::Microsoft.LightSwitch.IDataServiceQueryable DettagliLavorazioneQuery()
