@@ -137,8 +137,7 @@ namespace LightSwitchApplication
                     new global::System.Action<CodaProduzione>(__CodaProduzione_InvokeCreated),
                     new global::System.Action<CodaProduzione>(__CodaProduzione_InvokeActivated),
                     new global::System.Func<CodaProduzione, global::System.Exception, bool>(__CodaProduzione_InvokeSaveErrorEvent));
-                Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<CodaProduzione, CodaProduzione.DetailsClass, DettaglioDocumento>.Entry __CodaProduzione_DettagliDocumento_Entry;
-                __CodaProduzione_DettagliDocumento_Entry = CodaProduzione.DetailsClass.PropertySetProperties.DettagliDocumento;
+                var dettagliDocumentoEntry = CodaProduzione.DetailsClass.PropertySetProperties.DettagliDocumento;
             }
     
             private static void __CodaProduzione_InvokeInitializeDataWorkspace(CodaProduzione s, global::System.Collections.Generic.List<global::Microsoft.LightSwitch.IDataService> saveChangesTo)
