@@ -30,8 +30,6 @@ namespace LightSwitchApplication.Implementation
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
         private int _Id;
         
-        private System.ComponentModel.PropertyChangedEventHandler _PropertyChanged;
-        
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
         private double _DiametroEsterno;
         
@@ -576,40 +574,14 @@ namespace LightSwitchApplication.Implementation
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
-        public event PropertyChangedEventHandler PropertyChanged
-        {
-            add
-            {
-                PropertyChangedEventHandler propertyChangedEventHandler = _PropertyChanged;
-                PropertyChangedEventHandler propertyChangedEventHandler2;
-                do
-                {
-                    propertyChangedEventHandler2 = propertyChangedEventHandler;
-                    PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)System.Delegate.Combine(propertyChangedEventHandler2, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange(ref _PropertyChanged, value2, propertyChangedEventHandler2);
-                }
-                while (propertyChangedEventHandler != propertyChangedEventHandler2);
-            }
-            remove
-            {
-                PropertyChangedEventHandler propertyChangedEventHandler = _PropertyChanged;
-                PropertyChangedEventHandler propertyChangedEventHandler2;
-                do
-                {
-                    propertyChangedEventHandler2 = propertyChangedEventHandler;
-                    PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)System.Delegate.Remove(propertyChangedEventHandler2, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange(ref _PropertyChanged, value2, propertyChangedEventHandler2);
-                }
-                while (propertyChangedEventHandler != propertyChangedEventHandler2);
-            }
-        }
+        public event PropertyChangedEventHandler PropertyChanged;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
         protected virtual void OnPropertyChanged(string property)
         {
-            if (this._PropertyChanged != null)
+            if (this.PropertyChanged != null)
             {
-                this._PropertyChanged(this, new PropertyChangedEventArgs(property));
+                this.PropertyChanged(this, new PropertyChangedEventArgs(property));
             }
         }
         
