@@ -95,7 +95,7 @@ namespace LightSwitchApplication
         [DebuggerNonUserCode]
         public void Add()
         {
-            ((MethodInvocation<DocumentiListDetail, DetailsClass>)this.Details.Methods.Add.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.Add.CreateInvocation(new object[0]).Execute();
         }
 
         /// <summary>
@@ -302,9 +302,9 @@ namespace LightSwitchApplication
                 {
                     return null;
                 }
-                // The cast reaches the document's Details so the query can be built from its own
-                // DettagliDocumento navigation property.
-                var documento = (ObjectWithDetails<Documento, Documento.DetailsClass>)this.Screen.Documenti.SelectedItem;
+                // The query is built from the selected document's own DettagliDocumento navigation
+                // property.
+                var documento = this.Screen.Documenti.SelectedItem;
                 // The Loader of the navigation property is a query already restricted to this
                 // document's line items; building on it keeps the grid scoped to the selected
                 // document.
@@ -330,7 +330,7 @@ namespace LightSwitchApplication
                 }
                 // The same pattern as the line items query, one level down: the selected line
                 // item's DettagliLavorazione loader scopes the rows to that line.
-                var dettaglio = (ObjectWithDetails<DettaglioDocumento, DettaglioDocumento.DetailsClass>)this.Screen.DettagliDocumento.SelectedItem;
+                var dettaglio = this.Screen.DettagliDocumento.SelectedItem;
                 var query = (IDataServiceQueryable<DettaglioLavorazione>)((ILoadableProperty)dettaglio.Details.Properties.DettagliLavorazione).Loader;
                 if (query == null)
                 {
