@@ -105,16 +105,16 @@ namespace LightSwitchApplication
         private void DocumentiListDetail_Created() {
             // The proxy is looked up by the content item name; if the screen layout renames it,
             // this lookup no longer matches.
-            IContentItemProxy cb = this.FindControl("DettagliDocumento");
-            DettaglioDocumento SCi = this.DettagliDocumento.SelectedItem;
+            IContentItemProxy dettagliDocumentoProxy = this.FindControl("DettagliDocumento");
+            DettaglioDocumento selectedDettaglio = this.DettagliDocumento.SelectedItem;
             // The actual control exists only after the screen's visual tree is built, so handlers
             // are attached in ControlAvailable rather than here.
-            cb.ControlAvailable += cb_ControlAvailable;
+            dettagliDocumentoProxy.ControlAvailable += DettagliDocumento_ControlAvailable;
             // At creation time the line item selection may still be empty, so the per-row lookup
             // is guarded against null.
-            if(SCi!=null)
+            if(selectedDettaglio!=null)
             {
-                IContentItemProxy ddl1 = this.FindControlInCollection("Articolo", this.DettagliDocumento.SelectedItem);
+                IContentItemProxy articoloProxy = this.FindControlInCollection("Articolo", this.DettagliDocumento.SelectedItem);
             }
             
         }
@@ -127,16 +127,16 @@ namespace LightSwitchApplication
         /// Receives the Silverlight control behind the line items content item; only a DataGrid
         /// gets the editing handlers.
         /// </summary>
-        void cb_ControlAvailable(object sender, ControlAvailableEventArgs e)
+        void DettagliDocumento_ControlAvailable(object sender, ControlAvailableEventArgs e)
         {
             var dataGrid = e.Control as DataGrid;
             // The null check skips any other control type, so a layout change to a non-grid
             // control leaves the handlers unattached without throwing.
             if (null != dataGrid)
             {
-                var cons = dataGrid.FindName("Articolo2");
-                var colls = dataGrid.Columns;
-                var selecte = dataGrid.Columns.FirstOrDefault();
+                var articolo2Element = dataGrid.FindName("Articolo2");
+                var columns = dataGrid.Columns;
+                var firstColumn = dataGrid.Columns.FirstOrDefault();
                 // These three handlers hook the grid's editing lifecycle: CellEditEnding fires
                 // before the edit is committed or cancelled, CellEditEnded after.
                 dataGrid.CellEditEnded += myGrid_CellEditEnded;
