@@ -134,8 +134,7 @@ namespace LightSwitchApplication
 
             private IDataServiceQueryable AnagraficheQuery()
             {
-                IDataServiceQueryable<Anagrafica> anagrafiche = this.Screen.DataWorkspace.ApplicationData.Anagrafiche;
-                return anagrafiche;
+                return this.Screen.DataWorkspace.ApplicationData.Anagrafiche;
             }
 
             [DebuggerNonUserCode]

@@ -134,8 +134,7 @@ namespace LightSwitchApplication
 
             private IDataServiceQueryable ArticoliQuery()
             {
-                IDataServiceQueryable<Articolo> articoli = this.Screen.DataWorkspace.ApplicationData.Articoli;
-                return articoli;
+                return this.Screen.DataWorkspace.ApplicationData.Articoli;
             }
 
             [DebuggerNonUserCode]

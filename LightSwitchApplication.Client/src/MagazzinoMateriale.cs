@@ -134,8 +134,7 @@ namespace LightSwitchApplication
 
             private IDataServiceQueryable MaterialiGrezziQuery()
             {
-                IDataServiceQueryable<MaterialeGrezzo> materialiGrezzi = this.Screen.DataWorkspace.ApplicationData.MaterialiGrezzi;
-                return materialiGrezzi;
+                return this.Screen.DataWorkspace.ApplicationData.MaterialiGrezzi;
             }
 
             [DebuggerNonUserCode]
