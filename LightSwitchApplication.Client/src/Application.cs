@@ -16,7 +16,7 @@ namespace LightSwitchApplication
             [System.Diagnostics.DebuggerNonUserCode()]
             get
             {
-                return ((Application)(Microsoft.LightSwitch.Framework.Client.ClientApplication<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Current));
+                return Microsoft.LightSwitch.Framework.Client.ClientApplication<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Current;
             }
         }
 
@@ -126,36 +126,36 @@ namespace LightSwitchApplication
                 public static readonly Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry ShowDocumentiListDetail =
                     new Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry(
                         name: "ShowDocumentiListDetail",
-                        stub: ((c, d, sf) => ((Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Application.DetailsClass, Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Data>)(c)).Invoke(d, ref d.@_ShowDocumentiListDetailMethod, (object)sf)),
-                        canInvoke: ((d, args, ex) => false || !true ? (System.Exception)(ex) : null),
+                        stub: ((c, d, sf) => c.Invoke(d, ref d.@_ShowDocumentiListDetailMethod, sf)),
+                        canInvoke: ((d, args, ex) => false || !true ? ex : null),
                         invokeMethod: ((d, args) => { var _this_ = d; if (!false) ((Microsoft.LightSwitch.Details.Framework.Client.ClientApplicationDetails<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>)(_this_)).ShowScreen(@"LightSwitchApplication:DocumentiListDetail", () => LightSwitchApplication.DocumentiListDetail.CreateInstance(), (System.Collections.Generic.IEnumerable<object>)(args)); }));
 
                 public static readonly Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry ShowAnagraficheListDetail =
                     new Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry(
                         name: "ShowAnagraficheListDetail",
-                        stub: ((c, d, sf) => ((Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Application.DetailsClass, Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Data>)(c)).Invoke(d, ref d.@_ShowAnagraficheListDetailMethod, (object)sf)),
-                        canInvoke: ((d, args, ex) => false || !true ? (System.Exception)(ex) : null),
+                        stub: ((c, d, sf) => c.Invoke(d, ref d.@_ShowAnagraficheListDetailMethod, sf)),
+                        canInvoke: ((d, args, ex) => false || !true ? ex : null),
                         invokeMethod: ((d, args) => { var _this_ = d; if (!false) ((Microsoft.LightSwitch.Details.Framework.Client.ClientApplicationDetails<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>)(_this_)).ShowScreen(@"LightSwitchApplication:AnagraficheListDetail", () => LightSwitchApplication.AnagraficheListDetail.CreateInstance(), (System.Collections.Generic.IEnumerable<object>)(args)); }));
 
                 public static readonly Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry ShowArticoliListDetail =
                     new Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry(
                         name: "ShowArticoliListDetail",
-                        stub: ((c, d, sf) => ((Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Application.DetailsClass, Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Data>)(c)).Invoke(d, ref d.@_ShowArticoliListDetailMethod, (object)sf)),
-                        canInvoke: ((d, args, ex) => false || !true ? (System.Exception)(ex) : null),
+                        stub: ((c, d, sf) => c.Invoke(d, ref d.@_ShowArticoliListDetailMethod, sf)),
+                        canInvoke: ((d, args, ex) => false || !true ? ex : null),
                         invokeMethod: ((d, args) => { var _this_ = d; if (!false) ((Microsoft.LightSwitch.Details.Framework.Client.ClientApplicationDetails<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>)(_this_)).ShowScreen(@"LightSwitchApplication:ArticoliListDetail", () => LightSwitchApplication.ArticoliListDetail.CreateInstance(), (System.Collections.Generic.IEnumerable<object>)(args)); }));
 
                 public static readonly Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry ShowCodaProduzione =
                     new Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry(
                         name: "ShowCodaProduzione",
-                        stub: ((c, d, sf) => ((Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Application.DetailsClass, Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Data>)(c)).Invoke(d, ref d.@_ShowCodaProduzioneMethod, (object)sf)),
-                        canInvoke: ((d, args, ex) => false || !true ? (System.Exception)(ex) : null),
+                        stub: ((c, d, sf) => c.Invoke(d, ref d.@_ShowCodaProduzioneMethod, sf)),
+                        canInvoke: ((d, args, ex) => false || !true ? ex : null),
                         invokeMethod: ((d, args) => { var _this_ = d; if (!false) ((Microsoft.LightSwitch.Details.Framework.Client.ClientApplicationDetails<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>)(_this_)).ShowScreen(@"LightSwitchApplication:CodaProduzione", () => LightSwitchApplication.CodaProduzione.CreateInstance(), (System.Collections.Generic.IEnumerable<object>)(args)); }));
 
                 public static readonly Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry ShowMagazzinoMateriale =
                     new Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry(
                         name: "ShowMagazzinoMateriale",
-                        stub: ((c, d, sf) => ((Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Application.DetailsClass, Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Data>)(c)).Invoke(d, ref d.@_ShowMagazzinoMaterialeMethod, (object)sf)),
-                        canInvoke: ((d, args, ex) => false || !true ? (System.Exception)(ex) : null),
+                        stub: ((c, d, sf) => c.Invoke(d, ref d.@_ShowMagazzinoMaterialeMethod, sf)),
+                        canInvoke: ((d, args, ex) => false || !true ? ex : null),
                         invokeMethod: ((d, args) => { var _this_ = d; if (!false) ((Microsoft.LightSwitch.Details.Framework.Client.ClientApplicationDetails<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>)(_this_)).ShowScreen(@"LightSwitchApplication:MagazzinoMateriale", () => LightSwitchApplication.MagazzinoMateriale.CreateInstance(), (System.Collections.Generic.IEnumerable<object>)(args)); }));
             }
             
@@ -167,31 +167,31 @@ namespace LightSwitchApplication
                 public static readonly Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry ShowDocumentiListDetail =
                     new Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry(
                         name: "ShowDocumentiListDetail",
-                        stub: ((c, d, sf) => ((Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Application.DetailsClass, Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Data>)(c)).Invoke(d, ref d.@_ShowDocumentiListDetailCommand, (object)sf)),
+                        stub: ((c, d, sf) => c.Invoke(d, ref d.@_ShowDocumentiListDetailCommand, sf)),
                         createExecutableObject: ((d) => d.@Methods.@ShowDocumentiListDetail.CreateInvocation(new object[] {  })));
 
                 public static readonly Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry ShowAnagraficheListDetail =
                     new Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry(
                         name: "ShowAnagraficheListDetail",
-                        stub: ((c, d, sf) => ((Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Application.DetailsClass, Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Data>)(c)).Invoke(d, ref d.@_ShowAnagraficheListDetailCommand, (object)sf)),
+                        stub: ((c, d, sf) => c.Invoke(d, ref d.@_ShowAnagraficheListDetailCommand, sf)),
                         createExecutableObject: ((d) => d.@Methods.@ShowAnagraficheListDetail.CreateInvocation(new object[] {  })));
 
                 public static readonly Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry ShowArticoliListDetail =
                     new Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry(
                         name: "ShowArticoliListDetail",
-                        stub: ((c, d, sf) => ((Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Application.DetailsClass, Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Data>)(c)).Invoke(d, ref d.@_ShowArticoliListDetailCommand, (object)sf)),
+                        stub: ((c, d, sf) => c.Invoke(d, ref d.@_ShowArticoliListDetailCommand, sf)),
                         createExecutableObject: ((d) => d.@Methods.@ShowArticoliListDetail.CreateInvocation(new object[] {  })));
 
                 public static readonly Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry ShowCodaProduzione =
                     new Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry(
                         name: "ShowCodaProduzione",
-                        stub: ((c, d, sf) => ((Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Application.DetailsClass, Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Data>)(c)).Invoke(d, ref d.@_ShowCodaProduzioneCommand, (object)sf)),
+                        stub: ((c, d, sf) => c.Invoke(d, ref d.@_ShowCodaProduzioneCommand, sf)),
                         createExecutableObject: ((d) => d.@Methods.@ShowCodaProduzione.CreateInvocation(new object[] {  })));
 
                 public static readonly Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry ShowMagazzinoMateriale =
                     new Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry(
                         name: "ShowMagazzinoMateriale",
-                        stub: ((c, d, sf) => ((Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Application.DetailsClass, Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Data>)(c)).Invoke(d, ref d.@_ShowMagazzinoMaterialeCommand, (object)sf)),
+                        stub: ((c, d, sf) => c.Invoke(d, ref d.@_ShowMagazzinoMaterialeCommand, sf)),
                         createExecutableObject: ((d) => d.@Methods.@ShowMagazzinoMateriale.CreateInvocation(new object[] {  })));
             }
             
