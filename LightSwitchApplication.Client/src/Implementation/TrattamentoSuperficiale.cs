@@ -24,11 +24,10 @@ namespace LightSwitchApplication.Implementation
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
         public static TrattamentoSuperficiale CreateTrattamentoSuperficiale(int ID, string descrizione)
         {
-            TrattamentoSuperficiale trattamentoSuperficiale = new TrattamentoSuperficiale {
+            return new TrattamentoSuperficiale {
                 Id = ID,
                 Descrizione = descrizione
             };
-            return trattamentoSuperficiale;
         }
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Services.Design", "1.0.0")]
         public int Id
