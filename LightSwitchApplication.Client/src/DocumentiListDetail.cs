@@ -282,9 +282,9 @@ namespace LightSwitchApplication
             private IDataServiceQueryable DocumentiQuery()
             {
                 IDataServiceQueryable<Documento> documenti = this.Screen.DataWorkspace.ApplicationData.Documenti;
-                // Only documents whose TipoDocumento equals 0 are listed; changing the constant
+                // Only documents whose TipoDocumento is OrdineCliente are listed; changing the constant
                 // changes which document type this screen shows.
-                IDataServiceQueryable<Documento> filtered = DataServiceQueryable.Where(documenti, d => d.TipoDocumento == 0);
+                IDataServiceQueryable<Documento> filtered = DataServiceQueryable.Where(documenti, d => d.TipoDocumento == (int)TipoDocumento.OrdineCliente);
                 // Ordering runs after the filter, so the list is sorted by Data ascending within
                 // the filtered set.
                 IDataServiceQueryable<Documento> ordered = DataServiceQueryable.OrderBy(filtered, d => d.Data);
