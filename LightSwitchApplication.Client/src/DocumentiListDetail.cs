@@ -95,7 +95,7 @@ namespace LightSwitchApplication
         [DebuggerNonUserCode]
         public void Add()
         {
-            ((MethodInvocation<DocumentiListDetail, DetailsClass>)this.Details.Methods.Add.CreateInvocation(new object[0])).Execute();
+            this.Details.Methods.Add.CreateInvocation(new object[0]).Execute();
         }
 
         /// <summary>
@@ -105,16 +105,16 @@ namespace LightSwitchApplication
         private void DocumentiListDetail_Created() {
             // The proxy is looked up by the content item name; if the screen layout renames it,
             // this lookup no longer matches.
-            IContentItemProxy cb = this.FindControl("DettagliDocumento");
-            DettaglioDocumento SCi = this.DettagliDocumento.SelectedItem;
+            IContentItemProxy dettagliDocumentoProxy = this.FindControl("DettagliDocumento");
+            DettaglioDocumento selectedDettaglio = this.DettagliDocumento.SelectedItem;
             // The actual control exists only after the screen's visual tree is built, so handlers
             // are attached in ControlAvailable rather than here.
-            cb.ControlAvailable += cb_ControlAvailable;
+            dettagliDocumentoProxy.ControlAvailable += DettagliDocumento_ControlAvailable;
             // At creation time the line item selection may still be empty, so the per-row lookup
             // is guarded against null.
-            if(SCi!=null)
+            if(selectedDettaglio!=null)
             {
-                IContentItemProxy ddl1 = this.FindControlInCollection("Articolo", this.DettagliDocumento.SelectedItem);
+                IContentItemProxy articoloProxy = this.FindControlInCollection("Articolo", this.DettagliDocumento.SelectedItem);
             }
             
         }
@@ -127,16 +127,16 @@ namespace LightSwitchApplication
         /// Receives the Silverlight control behind the line items content item; only a DataGrid
         /// gets the editing handlers.
         /// </summary>
-        void cb_ControlAvailable(object sender, ControlAvailableEventArgs e)
+        void DettagliDocumento_ControlAvailable(object sender, ControlAvailableEventArgs e)
         {
             var dataGrid = e.Control as DataGrid;
             // The null check skips any other control type, so a layout change to a non-grid
             // control leaves the handlers unattached without throwing.
             if (null != dataGrid)
             {
-                var cons = dataGrid.FindName("Articolo2");
-                var colls = dataGrid.Columns;
-                var selecte = dataGrid.Columns.FirstOrDefault();
+                var articolo2Element = dataGrid.FindName("Articolo2");
+                var columns = dataGrid.Columns;
+                var firstColumn = dataGrid.Columns.FirstOrDefault();
                 // These three handlers hook the grid's editing lifecycle: CellEditEnding fires
                 // before the edit is committed or cancelled, CellEditEnded after.
                 dataGrid.CellEditEnded += myGrid_CellEditEnded;
@@ -282,9 +282,9 @@ namespace LightSwitchApplication
             private IDataServiceQueryable DocumentiQuery()
             {
                 IDataServiceQueryable<Documento> documenti = this.Screen.DataWorkspace.ApplicationData.Documenti;
-                // Only documents whose TipoDocumento equals 0 are listed; changing the constant
+                // Only documents whose TipoDocumento is OrdineCliente are listed; changing the constant
                 // changes which document type this screen shows.
-                IDataServiceQueryable<Documento> filtered = DataServiceQueryable.Where(documenti, d => d.TipoDocumento == 0);
+                IDataServiceQueryable<Documento> filtered = DataServiceQueryable.Where(documenti, d => d.TipoDocumento == (int)TipoDocumento.OrdineCliente);
                 // Ordering runs after the filter, so the list is sorted by Data ascending within
                 // the filtered set.
                 IDataServiceQueryable<Documento> ordered = DataServiceQueryable.OrderBy(filtered, d => d.Data);
@@ -302,9 +302,9 @@ namespace LightSwitchApplication
                 {
                     return null;
                 }
-                // The cast reaches the document's Details so the query can be built from its own
-                // DettagliDocumento navigation property.
-                var documento = (ObjectWithDetails<Documento, Documento.DetailsClass>)this.Screen.Documenti.SelectedItem;
+                // The query is built from the selected document's own DettagliDocumento navigation
+                // property.
+                var documento = this.Screen.Documenti.SelectedItem;
                 // The Loader of the navigation property is a query already restricted to this
                 // document's line items; building on it keeps the grid scoped to the selected
                 // document.
@@ -330,7 +330,7 @@ namespace LightSwitchApplication
                 }
                 // The same pattern as the line items query, one level down: the selected line
                 // item's DettagliLavorazione loader scopes the rows to that line.
-                var dettaglio = (ObjectWithDetails<DettaglioDocumento, DettaglioDocumento.DetailsClass>)this.Screen.DettagliDocumento.SelectedItem;
+                var dettaglio = this.Screen.DettagliDocumento.SelectedItem;
                 var query = (IDataServiceQueryable<DettaglioLavorazione>)((ILoadableProperty)dettaglio.Details.Properties.DettagliLavorazione).Loader;
                 if (query == null)
                 {

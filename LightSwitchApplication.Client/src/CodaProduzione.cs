@@ -137,8 +137,7 @@ namespace LightSwitchApplication
                     new global::System.Action<CodaProduzione>(__CodaProduzione_InvokeCreated),
                     new global::System.Action<CodaProduzione>(__CodaProduzione_InvokeActivated),
                     new global::System.Func<CodaProduzione, global::System.Exception, bool>(__CodaProduzione_InvokeSaveErrorEvent));
-                Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<CodaProduzione, CodaProduzione.DetailsClass, DettaglioDocumento>.Entry __CodaProduzione_DettagliDocumento_Entry;
-                __CodaProduzione_DettagliDocumento_Entry = CodaProduzione.DetailsClass.PropertySetProperties.DettagliDocumento;
+                var dettagliDocumentoEntry = CodaProduzione.DetailsClass.PropertySetProperties.DettagliDocumento;
             }
     
             private static void __CodaProduzione_InvokeInitializeDataWorkspace(CodaProduzione s, global::System.Collections.Generic.List<global::Microsoft.LightSwitch.IDataService> saveChangesTo)
@@ -147,8 +146,7 @@ namespace LightSwitchApplication
     
             private static bool __CodaProduzione_InvokeSavingEvent(CodaProduzione s)
             {
-                bool result = false;
-                return result;
+                return false;
             }
     
             private static void __CodaProduzione_InvokeSavedEvent(CodaProduzione s)
@@ -157,8 +155,7 @@ namespace LightSwitchApplication
     
             private static bool __CodaProduzione_InvokeClosingEvent(CodaProduzione s)
             {
-                bool result = false;
-                return result;
+                return false;
             }
     
             private static void __CodaProduzione_InvokeCreated(CodaProduzione s)
@@ -171,8 +168,7 @@ namespace LightSwitchApplication
     
             private static bool __CodaProduzione_InvokeSaveErrorEvent(CodaProduzione s, global::System.Exception ex)
             {
-                bool result = false;
-                return result;
+                return false;
             }
     
             public DetailsClass()
@@ -205,8 +201,7 @@ namespace LightSwitchApplication
     
             private global::Microsoft.LightSwitch.IDataServiceQueryable DettagliDocumentoQuery()
             {
-                global::LightSwitchApplication.DataWorkspace dataWorkspace = (global::LightSwitchApplication.DataWorkspace)this.Screen.DataWorkspace;
-                return Microsoft.LightSwitch.DataServiceQueryable.Include<DettaglioDocumento>(Microsoft.LightSwitch.DataServiceQueryable.Include<DettaglioDocumento>(Microsoft.LightSwitch.DataServiceQueryable.OrderBy<DettaglioDocumento, global::System.Nullable<global::System.DateTime>>(Microsoft.LightSwitch.DataServiceQueryable.Where<DettaglioDocumento>(dataWorkspace.ApplicationData.DettagliDocumento, (d) => d.Documento.Archiviato.HasValue && d.Documento.Archiviato == false), (d) => d.DataConsegna), "Documento"), "Articolo");
+                return Microsoft.LightSwitch.DataServiceQueryable.Include<DettaglioDocumento>(Microsoft.LightSwitch.DataServiceQueryable.Include<DettaglioDocumento>(Microsoft.LightSwitch.DataServiceQueryable.OrderBy<DettaglioDocumento, global::System.Nullable<global::System.DateTime>>(Microsoft.LightSwitch.DataServiceQueryable.Where<DettaglioDocumento>(this.Screen.DataWorkspace.ApplicationData.DettagliDocumento, (d) => d.Documento.Archiviato.HasValue && d.Documento.Archiviato == false), (d) => d.DataConsegna), "Documento"), "Articolo");
             }
     
             private global::Microsoft.LightSwitch.IDataServiceQueryable DettagliLavorazioneQuery()
