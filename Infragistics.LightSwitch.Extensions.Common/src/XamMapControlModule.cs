@@ -1,8 +1,8 @@
 namespace Infragistics.LightSwitch.Extensions.Common
 {
     /// <summary>
-    /// Holds the resource identifier for the map control. The class name differs from the file
-    /// name. The identifier is the module name and the control name, joined by a colon.
+    /// Holds the resource identifier for the map control. The identifier is the module name and
+    /// the control name, joined by a colon.
     /// </summary>
     static internal class XamMapControlModule
     {
